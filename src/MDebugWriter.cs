@@ -5,7 +5,7 @@ namespace CymeDex.Yaml.Moles
 
 	using Microsoft.Moles.Framework;
 	using Microsoft.Moles.Framework.Moles;
-	using Microsoft.Moles.Framework.MolesDelegates;
+	using static Microsoft.Moles.Framework.MolesDelegates;
 
 	/// <summary>
 	/// Mole type for <see cref="DebugWriter" />.

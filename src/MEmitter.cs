@@ -4,8 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Microsoft.Moles.Framework;
 using Microsoft.Moles.Framework.Moles;
-using CymeDex.Engine;
-using CymeDex.Yaml.Abstract;
 
 namespace CymeDex.Yaml.Moles
 {

@@ -10,7 +10,6 @@ namespace CymeDex.Yaml.Moles
     using System.Runtime.CompilerServices;
     using Microsoft.Scripting;
     using CymeDex.Yaml;
-    using CymeDex.Yaml.Abstract;
     
     
     /// <summary>Mole type for Pass1Sink</summary>

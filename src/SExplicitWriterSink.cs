@@ -11,8 +11,8 @@ namespace CymeDex.Yaml.Moles
     /// </summary>
     [DebuggerDisplay("Stub = ExplicitWriterSink")]
     [DebuggerNonUserCode]
-    [StubClass(typeof(ExplicitWriterSink))]
-    public class SExplicitWriterSink : CymeDex.Yaml.ExplicitWriterSink, Microsoft.Moles.Framework.Stubs.IPartialStub, Microsoft.Moles.Framework.Behaviors.IBehaved 
+    [StubClass(typeof(CymeDex.Yaml.Evaluator.ExplicitWriterSink))]
+    public class SExplicitWriterSink : CymeDex.Yaml.Evaluator.ExplicitWriterSink, Microsoft.Moles.Framework.Stubs.IPartialStub, Microsoft.Moles.Framework.Behaviors.IBehaved 
     {
     
         /// <summary>

@@ -5,10 +5,8 @@ namespace CymeDex.Yaml.Moles
     using System.Diagnostics.Contracts;
     using Microsoft.Moles.Framework;
     using Microsoft.Moles.Framework.Behaviors;
-    using Microsoft.Moles.Framework.Core;
     using Microsoft.Moles.Framework.Stubs;
     using CymeDex.Yaml;
-    using Microsoft.Moles.Framework.Serialization;
     
     /// <summary>
     /// Stub type of CymeDex.Yaml.TaggedObjectSink

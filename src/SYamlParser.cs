@@ -30,7 +30,7 @@ namespace CymeDex.Yaml.Moles
             this.InitializeStub();
         }
 
-        public SYamlParser(CymeDex.Yaml.Core.Sink sink) : 
+        public SYamlParser(CymeDex.Yaml.Sink sink) : 
                 base(sink)
         {
             this.InitializeStub();

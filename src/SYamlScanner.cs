@@ -22,9 +22,9 @@ namespace CymeDex.Yaml.Moles
         /// PopState01 and PushStateAbstractYamlScannerScanState are protected, so only a subclass
         /// of this stub can set them.
         /// </summary>
-        protected Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState> PopState01;
+        protected Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> PopState01;
         
-        protected Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
+        protected Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
         
         /// <summary>
         /// Only the getter of StateDepth is overridden, so this is the single hook for it.
@@ -110,9 +110,9 @@ namespace CymeDex.Yaml.Moles
             behavior.VoidResult<SYamlScanner>(this);
         }
 
-        protected override CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState PopState()
+        protected override CymeDex.Yaml.AbstractYamlScanner.ScanState PopState()
         {
-            Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState> _fPopState = this.PopState01;
+            Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> _fPopState = this.PopState01;
             if ((_fPopState != null))
             {
                 return _fPopState();
@@ -124,12 +124,12 @@ namespace CymeDex.Yaml.Moles
             // Without a delegate or CallBase, the popped state comes from the instance behavior,
             // not from any state pushed earlier.
             Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            return behavior.Result<SYamlScanner, CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState>(this);
+            return behavior.Result<SYamlScanner, CymeDex.Yaml.AbstractYamlScanner.ScanState>(this);
         }
 
-        protected override void PushState(CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState state)
+        protected override void PushState(CymeDex.Yaml.AbstractYamlScanner.ScanState state)
         {
-            Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.Abstract.AbstractYamlScanner.ScanState> _fPushState = this.PushStateAbstractYamlScannerScanState;
+            Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> _fPushState = this.PushStateAbstractYamlScannerScanState;
             if ((_fPushState != null))
             {
                 _fPushState(state);
