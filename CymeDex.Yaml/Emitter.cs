@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -82,7 +82,11 @@ namespace CymeDex.Yaml {
   /// <item><c>BeginMap(value)</c>/<c>BeginSeq(value)</c>: when <c>value</c> is not null (an object
   /// being serialised) the emitter first calls <see cref="Sink.BeginObject"/>; if that returns
   /// false the object was already emitted, so the emitter adds
-  /// <c>AddAlias(GenerateAnchor(value))</c> in its place and returns false. Otherwise it calls
+  /// <c>AddAlias(GenerateAnchor(value))</c> in its place and returns false. A sink may set Anchor
+  /// in BeginObject for the node being begun: a writer given
+  /// <see cref="Pass1Sink.GenerateObjectAnchors"/> of the same graph sets the object's anchor on
+  /// its first visit and returns false on later ones; the alias names the emitter generates are
+  /// the same names ("1", "2"...: the object's ordinal in first-visit order). Otherwise it calls
   /// <see cref="Sink.BeginMap"/>/<see cref="Sink.BeginSeq"/> with the state still the parent's
   /// (NestingLevel, Kind, Count, IsKey, PreviousWasKey, Key and Context of the parent; Anchor and
   /// Tag of the new collection). A value the sink assigns to Context during that call becomes the
@@ -224,7 +228,8 @@ namespace CymeDex.Yaml {
 
     /// <summary>Starts a new document.</summary>
     /// <returns>False, with nothing changed, when a collection is still open; otherwise true,
-    /// after clearing the pending node properties and the root's node count.</returns>
+    /// after clearing the pending node properties, the root's node count and the anchors of the
+    /// previous document.</returns>
     public bool BeginDocument() {
       if (nestingLevel > 0) {
         return false;
