@@ -23,6 +23,10 @@ namespace CymeDex.Yaml {
       { "UnknownDirective", Error(11, "Unknown directive %{0} is ignored.") },
       { "UndefinedTagHandle", Error(12, "The tag handle {0} is not defined.") },
       { "InternalError", Error(13, "Internal parser error: {0}") },
+      { "NoSink", Error(30, "The emitter has no sink; call Initialize first.") },
+      { "NoOpenCollection", Error(31, "EndCollection was called with no open collection.") },
+      { "UnknownAlias", Error(32, "The alias *{0} refers to no anchor.") },
+      { "UnbalancedObject", Error(33, "EndObject does not match the object begun last.") },
     };
 
     static KeyValuePair<int, string> Error(int code, string message) {
