@@ -272,10 +272,17 @@ namespace CymeDex.Yaml {
       return (c == '-' || c == '.') && Peek(n + 1) == c && Peek(n + 2) == c && IsBlankOrEnd(n + 3);
     }
 
+    /// <summary>Enters a block level at <paramref name="column"/>; unless its content starts with an indicator or an implicit key, the first node is scanned by <see cref="BlockNodeBegin"/>.</summary>
     void PushLevel(short column) {
+      int start = CurrentLocation.Index;
+      AdvanceOver(Blanks, int.MaxValue);
+      bool node = !IsValidIndicator() && !IsImplicitKey(NoIndicators);
+      Backup(CurrentLocation.Index - start);
       SetIndent(column);
       Push(BlockNodeContinue);
-      Push(BlockNodeBegin);
+      if (node) {
+        Push(BlockNodeBegin);
+      }
     }
 
     // ---- stream, documents and block structure ----
@@ -391,10 +398,10 @@ namespace CymeDex.Yaml {
       return false;
     }
 
-    /// <summary>The first node of a new block level; leaves indicators and implicit keys to the level.</summary>
+    /// <summary>The first node of a new block level when it is not a mapping or sequence entry; a line end after its properties leaves the rest to the level.</summary>
     protected bool BlockNodeBegin() {
       SkipSpacesAndTabs();
-      if (AtEndOfLine || IsComment(Peek()) || IsValidIndicator() || IsImplicitKey(NoIndicators)) {
+      if (AtEndOfLine || IsComment(Peek())) {
         PopState();
         return false;
       }
@@ -611,7 +618,7 @@ namespace CymeDex.Yaml {
       return Match('-') && IsBlankOrEnd(1);
     }
 
-    /// <summary>Whether an indicator is next: in block context <c>-</c>, <c>?</c> or <c>:</c> followed by white space; in flow context <c>?</c> or <c>:</c> followed by white space or a flow indicator, or <c>:</c> right after a quoted key or a collection.</summary>
+    /// <summary>Whether an indicator is next: in block context <c>-</c>, <c>?</c> or <c>:</c> followed by white space; in flow context <c>?</c> or <c>:</c> followed by white space or a flow indicator, or <c>:</c> right after a quoted key or a collection (or at the start of the text after a seek).</summary>
     protected bool IsValidIndicator() {
       char c = Peek();
       if (flowLevel == 0) {
@@ -621,7 +628,7 @@ namespace CymeDex.Yaml {
         return false;
       }
       int p = PreviousChar;
-      return IsBlankOrEnd(1) || FlowIndicators.Contains(Peek(1)) || c == ':' && (p == '"' || p == '\'' || p == ']' || p == '}');
+      return IsBlankOrEnd(1) || FlowIndicators.Contains(Peek(1)) || c == ':' && (p < 0 || p == '"' || p == '\'' || p == ']' || p == '}');
     }
 
     /// <summary>Whether the text ahead is <paramref name="text"/> followed by white space or the end.</summary>
