@@ -76,10 +76,10 @@ namespace CymeDex.Yaml {
     /// <summary>The number of steps on the stack.</summary>
     protected abstract int StateDepth { get; }
 
-    /// <summary>At the start of the input resets the state machine; traces every line.</summary>
+    /// <summary>At the start of the input (line 1) resets the state machine; traces every line.</summary>
     protected override void OnLineStart() {
       base.OnLineStart();
-      if (CurrentLocation.Index == 0) {
+      if (CurrentLocation.Line == 1) {
         for (int n = StateDepth; n > 0; n--) {
           PopState();
         }

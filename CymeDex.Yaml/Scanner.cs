@@ -11,7 +11,7 @@ namespace CymeDex.Yaml {
   /// error reporting to an <see cref="Microsoft.Scripting.ErrorSink"/>.
   /// </summary>
   /// <remarks>
-  /// The end of the input reads as <c>'\0'</c>. Characters before the start of the current line
+  /// The end of the input reads as <c>'\0'</c>; a byte order mark at its start is skipped. Characters before the start of the current line
   /// and of the current token may be dropped from the buffer as more text is read.
   /// </remarks>
   public class Scanner : IDisposable {
@@ -295,6 +295,7 @@ namespace CymeDex.Yaml {
       column = start.Column;
       tokenStart = tokenEnd = start;
       if (column == 1) {
+        SkipByteOrderMark();
         BeginLine();
       } else {
         lineStart = new SourceLocation(index - column + 1, line, 1);
@@ -439,7 +440,18 @@ namespace CymeDex.Yaml {
     protected void ReadSource() {
       Reset();
       reader = SourceUnit.GetReader();
+      SkipByteOrderMark();
       BeginLine();
+    }
+
+    /// <summary>At the start of the input, steps over a byte order mark, which takes no column.</summary>
+    void SkipByteOrderMark() {
+      if (index == 0 && Peek() == '\uFEFF') {
+        offset++;
+        index++;
+        tokenOffset = lineOffset = offset;
+        tokenStart = tokenEnd = CurrentLocation;
+      }
     }
 
     /// <summary>Consumes spaces as part of the token; returns how many.</summary>
