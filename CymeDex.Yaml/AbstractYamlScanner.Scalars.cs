@@ -89,8 +89,7 @@ namespace CymeDex.Yaml {
         return !IsBlankOrEnd(n + 1) && !terminators.Contains(Peek(n + 1));
       }
       if (c == '#') {
-        int p = n > 0 ? Peek(n - 1) : PreviousChar;
-        return p >= 0 && !IsWhiteSpace((char)p);
+        return n > 0 ? !IsWhiteSpace(Peek(n - 1)) : !IsComment(c);
       }
       return true;
     }

@@ -600,7 +600,7 @@ namespace CymeDex.Yaml {
     /// <summary>Whether <paramref name="c"/>, the next character, starts a comment (a <c>#</c> after white space or at a line start).</summary>
     protected bool IsComment(char c) {
       int p = PreviousChar;
-      return c == '#' && (p < 0 || IsWhiteSpace((char)p));
+      return c == '#' && (p < 0 ? CurrentLocation.Column == 1 : IsWhiteSpace((char)p));
     }
 
     /// <summary>Whether a document end marker <c>...</c> starts the line at the cursor.</summary>
@@ -618,7 +618,7 @@ namespace CymeDex.Yaml {
       return Match('-') && IsBlankOrEnd(1);
     }
 
-    /// <summary>Whether an indicator is next: in block context <c>-</c>, <c>?</c> or <c>:</c> followed by white space; in flow context <c>?</c> or <c>:</c> followed by white space or a flow indicator, or <c>:</c> right after a quoted key or a collection (or at the start of the text after a seek).</summary>
+    /// <summary>Whether an indicator is next: in block context <c>-</c>, <c>?</c> or <c>:</c> followed by white space; in flow context <c>?</c> or <c>:</c> followed by white space or a flow indicator, or <c>:</c> right after a quoted key or a collection (as when a seek leaves the previous character unknown).</summary>
     protected bool IsValidIndicator() {
       char c = Peek();
       if (flowLevel == 0) {
@@ -628,7 +628,7 @@ namespace CymeDex.Yaml {
         return false;
       }
       int p = PreviousChar;
-      return IsBlankOrEnd(1) || FlowIndicators.Contains(Peek(1)) || c == ':' && (p < 0 || p == '"' || p == '\'' || p == ']' || p == '}');
+      return IsBlankOrEnd(1) || FlowIndicators.Contains(Peek(1)) || c == ':' && (p < 0 ? CurrentLocation.Column > 1 : p == '"' || p == '\'' || p == ']' || p == '}');
     }
 
     /// <summary>Whether the text ahead is <paramref name="text"/> followed by white space or the end.</summary>

@@ -46,7 +46,7 @@ namespace CymeDex.Yaml {
     /// <summary>Called at the start of every line, the first included; measures the line's indentation.</summary>
     protected virtual void OnLineStart() {
       short n = 0;
-      while (Peek(n) == ' ') {
+      while (Peek(n) == ' ' && n < short.MaxValue) {
         n++;
       }
       currentIndent = n;
@@ -316,7 +316,7 @@ namespace CymeDex.Yaml {
       if (length + size <= buffer.Length) {
         return;
       }
-      int keep = Math.Max(0, Math.Min(offset, Math.Min(tokenOffset, lineOffset)));
+      int keep = Math.Max(0, Math.Min(offset, Math.Min(tokenOffset, lineOffset)) - 1); // keeps PreviousChar
       if (keep > 0) {
         AdvanceBuffer(keep);
       }

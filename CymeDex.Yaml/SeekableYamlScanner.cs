@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Microsoft.Scripting;
 
@@ -9,7 +10,8 @@ namespace CymeDex.Yaml {
   /// </summary>
   public class SeekableYamlScanner : AbstractYamlScanner {
     readonly List<ScanState> states = new List<ScanState>();
-    readonly Dictionary<long, ScanState[]> marks = new Dictionary<long, ScanState[]>();
+    // (index, depth) -> the state stack and the character before that index
+    readonly Dictionary<long, Tuple<ScanState[], int>> marks = new Dictionary<long, Tuple<ScanState[], int>>();
 
     /// <summary>Creates a scanner; call <see cref="Scanner.SetSource(string)"/> before scanning.</summary>
     public SeekableYamlScanner() { }
@@ -17,24 +19,34 @@ namespace CymeDex.Yaml {
     /// <summary>
     /// Resumes scanning at <paramref name="location"/> (a <see cref="Scanner.TokenEnd"/>) over
     /// <paramref name="text"/>, the source from that location on, with the state stack as it was
-    /// when <see cref="TellState"/> returned <paramref name="depth"/> there; without such a record
-    /// the stack is popped back to <paramref name="depth"/>.
+    /// when <see cref="TellState"/> returned <paramref name="depth"/> there (the last such call
+    /// when several tokens end there at one depth); without such a record the stack is popped
+    /// back to <paramref name="depth"/>.
     /// </summary>
     public void SeekState(SourceLocation location, string text, int depth) {
       Utility.ValidateArgumentRange(depth, 0, int.MaxValue, "depth");
-      SeekState(location, text);
-      ScanState[] mark;
-      if (marks.TryGetValue(Key(location.Index, depth), out mark)) {
-        states.Clear();
-        states.AddRange(mark);
-      } else if (depth < states.Count) {
-        states.RemoveRange(depth, states.Count - depth);
+      Tuple<ScanState[], int> mark;
+      if (!marks.TryGetValue(Key(location.Index, depth), out mark)) {
+        SeekState(location, text);
+        if (depth < states.Count) {
+          states.RemoveRange(depth, states.Count - depth);
+        }
+        return;
       }
+      if (location.Column > 1 && mark.Item2 >= 0) {
+        // resume one character early, so that the character before the location is known
+        SeekState(new SourceLocation(location.Index - 1, location.Line, location.Column - 1), (char)mark.Item2 + text);
+        Advance();
+      } else {
+        SeekState(location, text);
+      }
+      states.Clear();
+      states.AddRange(mark.Item1);
     }
 
     /// <summary>Records the state stack at the current location (the end of the last token) and returns its depth.</summary>
     public int TellState() {
-      marks[Key(CurrentLocation.Index, states.Count)] = states.ToArray();
+      marks[Key(CurrentLocation.Index, states.Count)] = Tuple.Create(states.ToArray(), PreviousChar);
       return StateDepth;
     }
 
