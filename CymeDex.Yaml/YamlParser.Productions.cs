@@ -146,11 +146,12 @@ namespace CymeDex.Yaml {
       }
       bool ok = !HasProperties() || Unexpected("an alias without properties");
       string anchor = TokenText;
-      if (!anchors.Contains(anchor)) {
+      bool known = anchors.Contains(anchor);
+      if (!known) {
         ok = AddError(Message("UnknownAlias", anchor));
       }
       NextToken();
-      if (anchors.Contains(anchor)) {
+      if (known) {
         emitter.AddAlias(anchor);
       } else {
         ParseEmptyScalar();
@@ -251,13 +252,13 @@ namespace CymeDex.Yaml {
       return ok;
     }
 
-    /// <summary>A block mapping: explicit and implicit entries at one indentation.</summary>
+    /// <summary>A block mapping: explicit and implicit entries at one indentation (an empty key's <c>:</c> begins its line).</summary>
     protected bool ParseBlockMapping() {
       bool ok = true;
       emitter.BeginMap(null);
-      while (Token == Token.ImplicitKey || Token == Token.ExplicitKey || Token == Token.Value) {
+      do {
         ok &= ParseBlockMapEntry();
-      }
+      } while (Token == Token.ImplicitKey || Token == Token.ExplicitKey || (Token == Token.Value && TokenStart.Line > previousEnd.Line));
       emitter.EndCollection();
       return ok;
     }

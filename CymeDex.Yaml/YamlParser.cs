@@ -122,7 +122,7 @@ namespace CymeDex.Yaml {
     }
 
     /// <summary>Sends the events of the following documents to <paramref name="sink"/>.</summary>
-    protected void SetSink(Sink sink) {
+    internal void SetSink(Sink sink) {
       emitter.Initialize(sink);
     }
 
@@ -144,8 +144,9 @@ namespace CymeDex.Yaml {
     /// <summary>Reports a diagnostic to the <see cref="ErrorSink"/>.</summary>
     /// <returns>False, so that a production can return the result.</returns>
     protected bool AddError(Severity severity, string message, SourceSpan span) {
-      ErrorSink.Add(scanner.SourceUnit, message, span, errorCode, severity);
+      int code = errorCode;
       errorCode = 0;
+      ErrorSink.Add(scanner.SourceUnit, message, span, code, severity);
       return false;
     }
 
@@ -184,9 +185,9 @@ namespace CymeDex.Yaml {
       return Utility.GetMessageForError(errorId, args);
     }
 
-    // Reports the current token as unexpected, unless the scanner already reported it.
+    // Reports the current token as unexpected, unless the scanner already reported it; false.
     bool Unexpected(string expected) {
-      return Token == Token.Error || AddError(Message("UnexpectedToken", DescribeToken(), expected));
+      return Token == Token.Error ? false : AddError(Message("UnexpectedToken", DescribeToken(), expected));
     }
 
     string DescribeToken() {
@@ -224,7 +225,9 @@ namespace CymeDex.Yaml {
 
     /// <summary>Advances to the next token, comments included.</summary>
     protected Token NextRawToken() {
-      previousEnd = TokenSpan.End;
+      if (Token != Token.Indent && Token != Token.Outdent) {
+        previousEnd = TokenSpan.End;
+      }
       return scanner.NextToken();
     }
 
@@ -237,7 +240,7 @@ namespace CymeDex.Yaml {
         return;
       }
       Unexpected("the end of the indented block");
-      for (int depth = 0; Token != Token.EndOfStream && (Token != Token.Outdent || depth > 0); NextToken()) {
+      for (int depth = 0; !IsDocumentBoundary() && (Token != Token.Outdent || depth > 0); NextToken()) {
         depth += Token == Token.Indent ? 1 : Token == Token.Outdent ? -1 : 0;
       }
       MatchToken(Token.Outdent);
@@ -417,9 +420,7 @@ namespace CymeDex.Yaml {
 
     /// <summary>Appends a string or a character to the scalar; line feeds become <see cref="NormalizedNewLine"/>.</summary>
     protected void ScalarAppend<T>(T data) {
-      object value = data;
-      string text = value is char ? ((char)value == '\n' ? normalizedNewLine : value.ToString())
-        : Convert.ToString(value, CultureInfo.InvariantCulture);
+      string text = Convert.ToString(data, CultureInfo.InvariantCulture);
       scalar.Append(normalizedNewLine == "\n" ? text : text.Replace("\n", normalizedNewLine));
     }
 
