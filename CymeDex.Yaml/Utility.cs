@@ -23,6 +23,8 @@ namespace CymeDex.Yaml {
       { "UnknownDirective", Error(11, "Unknown directive %{0} is ignored.") },
       { "UndefinedTagHandle", Error(12, "The tag handle {0} is not defined.") },
       { "InternalError", Error(13, "Internal parser error: {0}") },
+      { "InvalidDirective", Error(14, "Invalid %{0} directive: {1}.") },
+      { "InvalidTag", Error(15, "The tag {0} is not valid.") },
       { "NoSink", Error(30, "The emitter has no sink; call Initialize first.") },
       { "NoOpenCollection", Error(31, "EndCollection was called with no open collection.") },
       { "UnknownAlias", Error(32, "The alias *{0} refers to no anchor.") },
