@@ -24,6 +24,6 @@ static class Program {
       AddScalarEmitterString = (emitter, value) => { scalars.Add(value); return value; },
     };
     new Emitter(sink).SerializeValue(loaded);
-    Console.WriteLine("Scalars the stub sink saw: " + string.Join(", ", scalars));
+    Console.WriteLine("Scalars the stub sink saw: " + string.Join(", ", scalars.ConvertAll(Utility.DebugDisplay)));
   }
 }
