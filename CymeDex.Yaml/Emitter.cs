@@ -661,7 +661,7 @@ namespace CymeDex.Yaml {
     }
 
     /// <summary>The sink of the current level; fails when the emitter has none.</summary>
-    private Sink CurrentSink {
+    internal Sink CurrentSink {
       get {
         if (sink == null) {
           throw new InvalidOperationException(Utility.GetMessageForError("NoSink"));

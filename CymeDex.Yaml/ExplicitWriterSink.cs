@@ -5,8 +5,9 @@ using System.IO;
 namespace CymeDex.Yaml.Evaluator {
   /// <summary>
   /// Writes block-style YAML: <c>key: value</c> lines and <c>- item</c> entries, a nested
-  /// collection indented two columns below its key, a collection in a sequence entry or under an
-  /// explicit <c>?</c> key starting on the indicator's line, empty collections as <c>{}</c> and
+  /// collection indented <see cref="WriterSink.IndentWidth"/> columns below its key, a collection
+  /// in a sequence entry or under an explicit <c>?</c> key starting on the indicator's line (padded
+  /// to that width; not for width 1), empty collections as <c>{}</c> and
   /// <c>[]</c>, a collection used as a key in the explicit <c>? key</c> / <c>: value</c> form.
   /// Every document after the first, and a first one whose root node has properties, starts with
   /// <c>---</c>; each document ends with a line break.
@@ -57,7 +58,13 @@ namespace CymeDex.Yaml.Evaluator {
           Writer.Write(' ');
         }
         if (text != null) {
-          Scalar.EmitScalar(Writer, Scalar.Style.Any, Width, Scalar.Chomping.Auto, text, key, indent);
+          // A root scalar's later lines start at column 1 at least.
+          Scalar.IndentWidth = Math.Max(IndentWidth, 1 - indent);
+          try {
+            Scalar.EmitScalar(Writer, Scalar.Style.Any, Width, Scalar.Chomping.Auto, text, key, indent);
+          } finally {
+            Scalar.IndentWidth = 0;
+          }
         }
         text = key ? ":" : "";
       }
@@ -79,7 +86,7 @@ namespace CymeDex.Yaml.Evaluator {
         WriteAnchorOrAlias(emitter, pending);
       } else if (direct) {
         flags |= Fresh;
-      } else if (emitter.NestingLevel > 0 && !emitter.PreviousWasKey) {
+      } else if (emitter.NestingLevel > 0 && !emitter.PreviousWasKey && IndentWidth > 1) {
         flags |= Inline;
       }
       emitter.Context = Tuple.Create(pending, flags);
@@ -101,7 +108,7 @@ namespace CymeDex.Yaml.Evaluator {
         Writer.Write(((context.Item2 & Fresh) != 0 ? "" : " ") + (emitter.Kind == Kind.Mapping ? "{}" : "[]"));
       }
       if ((context.Item2 & Key) != 0) {
-        Writer.IndentLine(IndentSize(emitter) - 2);
+        Writer.IndentLine(IndentSize(emitter) - IndentWidth);
         Writer.Write(':');
       }
       EndDocument(emitter, 1);
@@ -117,7 +124,7 @@ namespace CymeDex.Yaml.Evaluator {
 
     /// <summary>
     /// Writes what leads to the node that starts at the current position: <c>---</c> for a root
-    /// node that needs it, a line break and indentation (or a space on an indicator's line) and
+    /// node that needs it, a line break and indentation (or padding on an indicator's line) and
     /// <c>-</c> for a sequence entry, the same and <c>?</c> for a collection key.
     /// </summary>
     /// <returns>True when the node's text follows directly, false when it needs a space first.</returns>
@@ -134,7 +141,7 @@ namespace CymeDex.Yaml.Evaluator {
       }
       int flags = ((Tuple<object, int>)emitter.Context).Item2;
       if (emitter.Count == 0 && (flags & Inline) != 0) {
-        Writer.Write(' ');
+        Writer.WriteSpaces(IndentWidth - 1);
       } else if (emitter.Count > 0 || (flags & Fresh) == 0) {
         Writer.IndentLine(IndentSize(emitter));
       }

@@ -7,8 +7,9 @@ namespace CymeDex.Yaml {
   /// <summary>
   /// Chooses a presentation style for a scalar and writes it as YAML 1.2 text. In every writer,
   /// <c>indent</c> is the indentation of the block collection that holds the scalar (the column of
-  /// its entries, -1 for a document's root node); continuation and content lines are written two
-  /// columns deeper. <c>width</c> is the preferred line length; zero or less means no folding.
+  /// its entries, -1 for a document's root node); continuation and content lines are written
+  /// <see cref="IndentWidth"/> columns deeper. <c>width</c> is the preferred line length; zero or
+  /// less means no folding.
   /// </summary>
   public static class Scalar {
     /// <summary>The presentation styles of a scalar.</summary>
@@ -68,7 +69,14 @@ namespace CymeDex.Yaml {
       TooLong = 512,
     }
 
-    const int Step = 2;
+    /// <summary>How many columns deeper than <c>indent</c> continuation and content lines go on
+    /// this thread: 2 while it is 0, otherwise what a block writer sets around its calls.</summary>
+    [ThreadStatic] internal static int IndentWidth;
+
+    static int Step {
+      get { return IndentWidth > 0 ? IndentWidth : 2; }
+    }
+
     const int MaxKeyLength = 1024;
     const string Indicators = "-?:,[]{}#&*!|>'\"%@`";
     const ScanFlags PlainMask = ScanFlags.Empty | ScanFlags.Multiline | ScanFlags.LeadingSpace |

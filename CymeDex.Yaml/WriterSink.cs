@@ -19,6 +19,9 @@ namespace CymeDex.Yaml {
     protected WriterSink() {
     }
 
+    /// <summary>The columns each nesting level of block style indents by (2 unless set).</summary>
+    internal int IndentWidth { get; set; } = 2;
+
     /// <summary>The writer that receives the YAML text.</summary>
     protected TextWriter Writer { get; set; }
 
@@ -52,7 +55,7 @@ namespace CymeDex.Yaml {
         Writer.IndentLine(indent);
         Writer.Write(line.Length == 0 ? "#" : "# " + line);
       }
-      Writer.IndentLine(emitter.NestingLevel == 0 ? 0 : indent + 2);
+      Writer.IndentLine(emitter.NestingLevel == 0 ? 0 : indent + IndentWidth);
     }
 
     /// <summary>Begins a mapping with <see cref="BeginCollection"/>; its items come to this sink.</summary>
@@ -106,11 +109,11 @@ namespace CymeDex.Yaml {
 
     /// <summary>
     /// The column of the entries of the emitter's innermost collection: 0 for the root
-    /// collection and 2 more for each nesting level; -1 outside any collection, the indentation
-    /// YAML gives a document's root node.
+    /// collection and the current sink's <see cref="IndentWidth"/> more for each nesting level;
+    /// -1 outside any collection, the indentation YAML gives a document's root node.
     /// </summary>
     protected static int IndentSize(Emitter emitter) {
-      return emitter.NestingLevel == 0 ? -1 : 2 * (emitter.NestingLevel - 1);
+      return emitter.NestingLevel == 0 ? -1 : ((WriterSink)emitter.CurrentSink).IndentWidth * (emitter.NestingLevel - 1);
     }
 
     /// <summary>

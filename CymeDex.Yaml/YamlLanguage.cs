@@ -206,13 +206,14 @@ namespace CymeDex.Yaml {
 
     /// <summary>Writes <paramref name="value"/> as YAML to <paramref name="writer"/>, with anchors
     /// and aliases for shared objects, in flow style when the default context's options say
-    /// <c>ForceFlow</c>.</summary>
+    /// <c>ForceFlow</c>, otherwise in block style indented by their <c>Indent</c> (taken as 1 to 9).</summary>
     public static void SerializeObjectTo(object value, TextWriter writer) {
       Utility.ValidateArgumentNotNull(writer, "writer");
       var anchors = Pass1(value);
-      var options = DefaultLanguageContext.Options as YamlLanguageContext.MyLanguageOptions;
-      WriterSink sink = options != null && options.ForceFlow
+      var options = DefaultLanguageContext.Options as YamlLanguageContext.MyLanguageOptions ?? new YamlLanguageContext.MyLanguageOptions();
+      WriterSink sink = options.ForceFlow
         ? (WriterSink)FlowWriterSink.Create(writer, anchors) : ExplicitWriterSink.Create(writer, anchors);
+      sink.IndentWidth = Math.Min(Math.Max(options.Indent, 1), 9);
       new Emitter(sink).SerializeValue(value);
     }
 
