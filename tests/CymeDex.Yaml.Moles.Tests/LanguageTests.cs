@@ -76,6 +76,19 @@ namespace CymeDex.Yaml.Tests {
     }
 
     [Fact]
+    public void IndentOptionSetsTheBlockIndentation() {
+      var options = (YamlLanguageContext.MyLanguageOptions)HostingHelpers.GetLanguageContext(YamlLanguage.DefaultScriptEngine).Options;
+      var graph = new object[] { new[] { 1, 2 }, new object[] { new[] { 3 }, new int[0] }, new Hashtable { { "k", "text\n  indented\n" } } };
+      options.Indent = 4;
+      try {
+        Assert.Equal("-   - 1\n    - 2\n-   -   - 3\n    - []\n-   k: |\n        text\n          indented\n", YamlLanguage.ToString(graph).Replace("\r\n", "\n"));
+      } finally {
+        options.Indent = 2;
+      }
+      Assert.StartsWith("- - 1\n  - 2\n", YamlLanguage.ToString(graph).Replace("\r\n", "\n"));
+    }
+
+    [Fact]
     public void EngineExecutesYamlWithItsOptions() {
       var engine = YamlLanguage.CreateEngine(new Dictionary<string, object> { { "ForceFlow", true }, { "Indent", 4 } });
       Assert.Equal("b", ((Hashtable)engine.Execute("a: b"))["a"]);
