@@ -229,7 +229,7 @@ namespace CymeDex.Yaml {
     /// <summary>After <c>\x</c>, <c>\u</c> or <c>\U</c>: reads <paramref name="digits"/> hex digits and appends that code point; false (reported) when they are missing or out of range.</summary>
     protected bool ScanUnicodeHex(int digits) {
       SourceLocation at = CurrentLocation;
-      int value = 0, i = 0;
+      long value = 0, i = 0;
       for (; i < digits && IsHexDigit(Peek()); i++) {
         char c = Read();
         value = value * 16 + (c <= '9' ? c - '0' : (c | 0x20) - 'a' + 10);
@@ -238,7 +238,7 @@ namespace CymeDex.Yaml {
         AddError(at, "InvalidEscape", (digits == 2 ? "x" : digits == 4 ? "u" : "U") + value.ToString("X"));
         return false;
       }
-      text.Append(value > 0xFFFF ? char.ConvertFromUtf32(value) : ((char)value).ToString());
+      text.Append(value > 0xFFFF ? char.ConvertFromUtf32((int)value) : ((char)value).ToString());
       return true;
     }
 

@@ -438,11 +438,15 @@ namespace CymeDex.Yaml {
       return SetToken(c == '-' ? Token.SequenceEntry : c == '?' ? Token.ExplicitKey : Token.Value);
     }
 
-    /// <summary>After an indicator: a node on the same line enters a block level at its column (Indent).</summary>
+    /// <summary>After an indicator: a node on the same line enters a block level at its column (Indent); properties alone on the line are scanned as after a <c>key:</c>.</summary>
     protected bool ListContinue() {
       SkipSpacesAndTabs();
       PopState();
       if (AtEndOfLine || IsComment(Peek())) {
+        return false;
+      }
+      if (IsPropertiesLine()) {
+        Push(BlockMappingContinue);
         return false;
       }
       PushLevel((short)(CurrentLocation.Column - 1));
@@ -636,9 +640,17 @@ namespace CymeDex.Yaml {
       return Match(text) && IsBlankOrEnd(text.Length);
     }
 
-    /// <summary>Looks ahead on the line: whether the node here (properties included) is followed by a <c>:</c> value indicator.</summary>
-    protected bool IsImplicitKey(char[] terminators) {
+    /// <summary>Looks ahead on the line: whether it holds properties and nothing after them but a comment.</summary>
+    bool IsPropertiesLine() {
       int start = CurrentLocation.Index;
+      SkipProperties(NoIndicators);
+      bool only = CurrentLocation.Index > start && (AtEndOfLine || IsComment(Peek()));
+      Backup(CurrentLocation.Index - start);
+      return only;
+    }
+
+    /// <summary>Lookahead: moves over blanks and the properties after them, with their blanks.</summary>
+    void SkipProperties(char[] terminators) {
       AdvanceOver(Blanks, int.MaxValue);
       while (Match('&') || Match('!')) {
         do {
@@ -646,6 +658,12 @@ namespace CymeDex.Yaml {
         } while (!IsBlankOrEnd(0) && !terminators.Contains(Peek()));
         AdvanceOver(Blanks, int.MaxValue);
       }
+    }
+
+    /// <summary>Looks ahead on the line: whether the node here (properties included) is followed by a <c>:</c> value indicator.</summary>
+    protected bool IsImplicitKey(char[] terminators) {
+      int start = CurrentLocation.Index;
+      SkipProperties(terminators);
       bool adjacent = true;
       switch (Peek()) {
         case '"':

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
+using System.Text;
 using System.Text.RegularExpressions;
 
 namespace CymeDex.Yaml {
@@ -358,8 +359,10 @@ namespace CymeDex.Yaml {
       }
     }
 
-    /// <summary>The shorthand for a full tag: <c>!!x</c> for <c>tag:yaml.org,2002:x</c>, a local tag
-    /// (<c>!x</c>) as it is, any other tag in verbatim form <c>!&lt;tag&gt;</c>.</summary>
+    /// <summary>The shorthand for a full tag: <c>!!x</c> for <c>tag:yaml.org,2002:x</c>, <c>!x</c> for a
+    /// local tag <c>!x</c>, any other tag in verbatim form <c>!&lt;tag&gt;</c>. A shorthand's suffix
+    /// has the characters it may not hold (<c>!</c>, <c>%</c>, white space, flow indicators,
+    /// non-ASCII...) written as UTF-8 <c>%XX</c> escapes, so it reads back as the same tag.</summary>
     /// <param name="tag">The full tag.</param>
     /// <returns>The text to write for the tag.</returns>
     public string HandleForTag(string tag) {
@@ -369,7 +372,8 @@ namespace CymeDex.Yaml {
       string prefix = tag.StartsWith("!", StringComparison.Ordinal) ? "!"
         : tag.StartsWith(YamlPrefix, StringComparison.Ordinal) ? YamlPrefix : tag;
       string handle = GenerateHandle(prefix);
-      return handle == null ? "!<" + tag + ">" : handle + tag.Substring(prefix.Length);
+      return handle == null ? "!<" + tag + ">" : handle + string.Concat(Encoding.UTF8.GetBytes(tag.Substring(prefix.Length))
+        .Select(b => b < 128 && (char.IsLetterOrDigit((char)b) || "-#;/?:@&=+$_.~*'()".IndexOf((char)b) >= 0) ? ((char)b).ToString() : "%" + b.ToString("X2")));
     }
 
     /// <summary>The tag handle that stands for a tag prefix: <c>!!</c> for

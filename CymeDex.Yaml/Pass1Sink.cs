@@ -11,7 +11,7 @@ namespace CymeDex.Yaml {
   public class Pass1Sink : Sink {
     private readonly Dictionary<object, int> counts = new Dictionary<object, int>(Emitter.ReferenceComparer.Instance);
     private readonly List<object> objects = new List<object>();
-    private readonly Stack<object> open = new Stack<object>();
+    private readonly Stack<KeyValuePair<object, int>> open = new Stack<KeyValuePair<object, int>>();
     private readonly Dictionary<Type, int> typeCounts = new Dictionary<Type, int>();
 
     /// <summary>Creates an empty first pass.</summary>
@@ -68,22 +68,22 @@ namespace CymeDex.Yaml {
       }
       objects.Add(value);
       CountType(value.GetType());
-      open.Push(value);
+      open.Push(new KeyValuePair<object, int>(value, emitter.NestingLevel));
       return true;
     }
 
     /// <summary>Ends a collection.</summary>
     /// <param name="emitter">The emitter.</param>
-    /// <returns>The object the collection serialises, or null outside serialisation.</returns>
+    /// <returns>The object the collection serialises, or null for a collection begun without one.</returns>
     public override object EndCollection(Emitter emitter) {
-      return open.Count > 0 ? open.Peek() : null;
+      return open.Count > 0 && open.Peek().Value + 1 == emitter.NestingLevel ? open.Peek().Key : null;
     }
 
     /// <summary>Closes the object begun last.</summary>
     /// <param name="emitter">The emitter.</param>
     /// <param name="value">The object; it must be the one begun last.</param>
     public override void EndObject(Emitter emitter, object value) {
-      if (open.Count == 0 || !ReferenceEquals(open.Peek(), value)) {
+      if (open.Count == 0 || !ReferenceEquals(open.Peek().Key, value)) {
         throw new InvalidOperationException(Utility.GetMessageForError("UnbalancedObject"));
       }
       open.Pop();

@@ -22,6 +22,8 @@ namespace CymeDex.Yaml {
   /// </remarks>
   public class TaggedObjectSink : Sink {
     private const string YamlPrefix = "tag:yaml.org,2002:";
+    /// <summary>The generated anchor of the object whose node begins next, when the caller gave the node an anchor of its own.</summary>
+    private string objectAnchor;
 
     /// <summary>Creates a sink; the emitter's state holds everything it builds.</summary>
     public TaggedObjectSink() {
@@ -69,8 +71,8 @@ namespace CymeDex.Yaml {
     }
 
     /// <summary>Decides whether a serialised object is built: false when it was built already, so
-    /// that the emitter's alias gives back that node; otherwise the object's generated anchor is
-    /// used to register the node about to be built.</summary>
+    /// that the emitter's alias gives back that node; otherwise the node about to be built is
+    /// registered under the object's generated anchor (and under an anchor the caller set).</summary>
     /// <param name="emitter">The emitter.</param>
     /// <param name="value">The object being serialised.</param>
     /// <returns>True the first time the object is met.</returns>
@@ -81,6 +83,8 @@ namespace CymeDex.Yaml {
       }
       if (emitter.Anchor == null) {
         emitter.Anchor = anchor;
+      } else {
+        objectAnchor = anchor;
       }
       return true;
     }
@@ -103,6 +107,10 @@ namespace CymeDex.Yaml {
     /// the level it opens.</summary>
     private Sink Begin(Emitter emitter, object collection) {
       RegisterObject(emitter, collection);
+      if (objectAnchor != null) {
+        emitter.RegisteredObjects[objectAnchor] = collection;
+        objectAnchor = null;
+      }
       Add(emitter, collection);
       emitter.Context = collection;
       return this;

@@ -11,8 +11,8 @@ namespace CymeDex.Yaml {
   /// follows a <c>-</c> or <c>?</c> indicator (or a <c>:</c> that begins its line) on the same line
   /// is pushed and indented the same way, so compact collections nest. Before a document marker,
   /// a directive and the end of the stream every open level is closed with an
-  /// <see cref="Outdent"/>. Flow collections, and a node on the line of a <c>key:</c> or a
-  /// <c>---</c>, get no indentation tokens.
+  /// <see cref="Outdent"/>. Flow collections, a node on the line of a <c>key:</c> or a
+  /// <c>---</c>, and properties alone on the line of an indicator get no indentation tokens.
   /// </remarks>
   public enum Token {
     /// <summary>No token has been scanned yet.</summary>

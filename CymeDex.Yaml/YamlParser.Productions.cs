@@ -120,12 +120,13 @@ namespace CymeDex.Yaml {
       return HasProperties();
     }
 
-    /// <summary>An anchor property <c>&amp;name</c>.</summary>
+    /// <summary>An anchor property <c>&amp;name</c>; a second one on a node is reported and ignored.</summary>
     protected void ParseAnchorProperty() {
       if (emitter.Anchor != null) {
         Unexpected("one anchor per node");
+      } else {
+        OnAnchor(TokenText);
       }
-      OnAnchor(TokenText);
       NextToken();
     }
 
@@ -139,19 +140,21 @@ namespace CymeDex.Yaml {
       NextToken();
     }
 
-    /// <summary>An alias node <c>*name</c>; it may not have properties and must follow its anchor.</summary>
+    /// <summary>
+    /// An alias node <c>*name</c>; it may not have properties and must follow its anchor. Otherwise
+    /// an empty node stands in for it and carries its properties, so every anchor names a node.
+    /// </summary>
     protected bool ParseAliasNode() {
       if (Token != Token.Alias) {
         return false;
       }
       bool ok = !HasProperties() || Unexpected("an alias without properties");
       string anchor = TokenText;
-      bool known = anchors.Contains(anchor);
-      if (!known) {
+      if (!anchors.Contains(anchor)) {
         ok = AddError(Message("UnknownAlias", anchor));
       }
       NextToken();
-      if (known) {
+      if (ok) {
         emitter.AddAlias(anchor);
       } else {
         ParseEmptyScalar();
@@ -539,7 +542,7 @@ namespace CymeDex.Yaml {
       return ParseFlowScalar(Token.DoubleQuotedScalar);
     }
 
-    /// <summary>A literal block scalar: its lines joined by line breaks, then chomped.</summary>
+    /// <summary>A literal block scalar: its lines, each with the line break after it (the input may end without one), then chomped.</summary>
     protected bool ParseLiteral() {
       chomping = scanner.Chomping;
       NextToken();
@@ -547,8 +550,9 @@ namespace CymeDex.Yaml {
       ParseEmptyLines();
       while (Token == Token.BlockText) {
         ScalarAppend(TokenText);
-        ScalarAppend('\n');
-        NextToken();
+        if (NextBlockLine()) {
+          ScalarAppend('\n');
+        }
         ParseEmptyLines();
       }
       ScalarChomp();
@@ -577,16 +581,16 @@ namespace CymeDex.Yaml {
     /// <summary>
     /// A run of folded lines that start with a non-space: adjacent lines are joined by a space,
     /// and lines separated by empty lines by one line break per empty line. After the run come a
-    /// line break and the empty lines.
+    /// line break (unless the input ends with the last line) and the empty lines.
     /// </summary>
     protected bool ParseUnindentedFoldedLines() {
       while (true) {
         ScalarAppend(TokenText);
-        NextToken();
+        bool lineBreak = NextBlockLine();
         int mark = scalar.Length;
         ParseEmptyLines();
         if (Token != Token.BlockText || IsMoreIndented()) {
-          scalar.Insert(mark, normalizedNewLine);
+          scalar.Insert(mark, lineBreak ? normalizedNewLine : "");
           return true;
         }
         if (scalar.Length == mark) {
@@ -599,8 +603,9 @@ namespace CymeDex.Yaml {
     protected bool ParseIndentedFoldedLines() {
       do {
         ScalarAppend(TokenText);
-        ScalarAppend('\n');
-        NextToken();
+        if (NextBlockLine()) {
+          ScalarAppend('\n');
+        }
         ParseEmptyLines();
       } while (Token == Token.BlockText && IsMoreIndented());
       return true;
@@ -627,6 +632,13 @@ namespace CymeDex.Yaml {
       ScalarStart();
       emitter.AddScalar(null);
       return true;
+    }
+
+    // Moves past a line of a block scalar; false when no line break follows it (the input ends there).
+    bool NextBlockLine() {
+      int line = TokenSpan.End.Line;
+      NextToken();
+      return TokenStart.Line > line;
     }
 
     bool IsMoreIndented() {

@@ -63,6 +63,8 @@ namespace CymeDex.Yaml.Tests {
       Assert.Same(rebuilt["a"], rebuilt["b"]);
       Assert.Equal("123", rebuilt["c"]);
       Assert.True(new TaggedScalar("!System.DayOfWeek", "Monday").Equals(rebuilt["d"]));
+      var twice = (ArrayList)Build(e => { e.BeginSeq(null); e.Anchor = "user"; e.SerializeValue(shared); e.SerializeValue(shared); e.EndCollection(); });
+      Assert.Same(twice[0], twice[1]);
     }
 
     [Fact]
@@ -75,6 +77,11 @@ namespace CymeDex.Yaml.Tests {
       var anchors = pass1.GenerateObjectAnchors();
       Assert.Equal(new object[] { leaf }, anchors.Keys);
       Assert.Equal(3, pass1.TypeCounts[typeof(Node)]);
+      var events = new Emitter(new Pass1Sink());
+      events.BeginMap(leaf);
+      events.BeginMap(null);
+      events.EndCollection();
+      Assert.Null(events.Key);
     }
 
     [Fact]

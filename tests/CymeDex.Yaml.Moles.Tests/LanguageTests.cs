@@ -54,13 +54,15 @@ namespace CymeDex.Yaml.Tests {
     [Fact]
     public void WrittenGraphLoadsBackToEqualData() {
       var shared = new ArrayList { "s" };
-      var graph = new Hashtable { { "k", new ArrayList { "x", "two words" } }, { "a", shared }, { "b", shared }, { "text", "line\nnext\n" } };
+      var graph = new Hashtable { { "k", new ArrayList { "x", "two words" } }, { "a", shared }, { "b", shared }, { "text", "line\nnext\n" }, { "tag", new TaggedScalar("!a!b \u00E9%", "x") } };
       string text = YamlLanguage.ToString(graph);
       Assert.Single(YamlLanguage.Pass1(graph));
       var loaded = (Hashtable)YamlLanguage.StringTo(text);
       Assert.Equal(new object[] { "x", "two words" }, ((IList)loaded["k"]).Cast<object>());
       Assert.Same(loaded["a"], loaded["b"]);
       Assert.Equal("line\nnext\n", loaded["text"]);
+      Assert.Contains("tag: !a%21b%20%C3%A9%25 x", text);
+      Assert.True(new TaggedScalar("!a!b \u00E9%", "x").Equals(loaded["tag"]));
     }
 
     [Fact]
@@ -108,6 +110,8 @@ namespace CymeDex.Yaml.Tests {
       Assert.Equal(2, error.Column);
       Assert.Equal(Utility.GetCodeForError("UnexpectedToken"), error.ErrorCode);
       Assert.Equal(1, Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.CreateEngine().Execute("key: \"open\n")).Line);
+      Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.StringTo("&x *x"));
+      Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.StringTo("- &a &b x\n- *a\n"));
     }
 
     [Fact]

@@ -63,6 +63,7 @@ namespace CymeDex.Yaml.Tests {
       Assert.Equal("s", root["strip"]);
       Assert.Equal("k\n\n", root["keep"]);
       Assert.Equal("folded line\nnext\n  more\nlast\n", root["folded"]);
+      Assert.Equal(new object[] { "x", "x", "a", "a\n b" }, new[] { "|\n  x", "|+\n  x", ">\n  a", ">\n  a\n   b" }.Select(text => Single(text)));
     }
 
     [Fact]
@@ -88,8 +89,10 @@ namespace CymeDex.Yaml.Tests {
 
     [Fact]
     public void AnchorAndAliasGiveTheSameObject() {
-      var root = (ArrayList)Single("- &s [a, b]\n- *s\n");
+      var root = (ArrayList)Single("- &s [a, b]\n- *s\n- &t\n - c\n- *t\n");
       Assert.Same(root[0], root[1]);
+      Assert.Equal(new object[] { "c" }, ((ArrayList)root[2]).Cast<object>());
+      Assert.Same(root[2], root[3]);
     }
 
     [Fact]

@@ -104,8 +104,9 @@ namespace CymeDex.Yaml.Tests {
       Assert.Equal(Utility.GetCodeForError("UnterminatedScalar"), errors.Errors.Single().Item2);
 
       errors = new ErrorList();
-      Tokens("\"bad \\q escape\"", errors);
-      Assert.Equal(Utility.GetCodeForError("InvalidEscape"), errors.Errors.Single().Item2);
+      Tokens("\"bad \\q escape \\U80000041\"", errors);
+      Assert.Equal(Utility.GetCodeForError("InvalidEscape"), errors.Errors[0].Item2);
+      Assert.Equal(Utility.GetMessageForError("InvalidEscape", "U80000041"), errors.Errors[1].Item1);
       Assert.Equal(1, errors.Errors[0].Item3.Start.Line);
     }
 
