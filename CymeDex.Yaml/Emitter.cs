@@ -46,7 +46,7 @@ namespace CymeDex.Yaml {
   /// and empty collections. Objects and collections are bracketed by <see cref="Sink.BeginObject"/>
   /// and <see cref="Sink.EndObject"/>; an object met again becomes an alias (see
   /// <see cref="GenerateAnchor"/>). Tags: objects serialised member by member get the local tag
-  /// <c>!</c> + the escaped full type name, and scalars of types other than string, bool, int and
+  /// <c>!</c> + the full type name, and scalars of types other than string, bool, int and
   /// double get it too, unless the value's type is <see cref="ExpectedType"/> (a member's declared
   /// type, or a list's element type); a string that would read as another type under the core
   /// schema (<c>123</c>, <c>true</c>, <c>null</c>, <c>~</c>, empty...) always gets
@@ -613,9 +613,9 @@ namespace CymeDex.Yaml {
       return sorted;
     }
 
-    /// <summary>The local tag for a value's .NET type: <c>!</c> + its escaped full name.</summary>
+    /// <summary>The local tag for a value's .NET type: <c>!</c> + its full name.</summary>
     private static string TypeTag(Type type) {
-      return "!" + Uri.EscapeDataString(type.FullName ?? type.Name);
+      return "!" + (type.FullName ?? type.Name);
     }
 
     /// <summary>The text of a floating-point number that reads back as a float: <c>.nan</c>,
