@@ -69,11 +69,13 @@ namespace CymeDex.Yaml {
     /// <summary>Parses <paramref name="sourceUnit"/> into objects.</summary>
     /// <param name="sourceUnit">The YAML source.</param>
     /// <param name="options">The compiler options (loading does not depend on them).</param>
-    /// <param name="errorSink">Receives the diagnostics; <see cref="ErrorSink.Default"/> (or null)
-    /// receives none, since the first error is thrown in any case.</param>
-    /// <returns>Code whose <see cref="ScriptCode.Run(Scope)"/> gives the loaded object.</returns>
-    /// <exception cref="YamlSyntaxErrorException">The source has a syntax error; the exception
-    /// carries the first one's message, location, code and severity.</exception>
+    /// <param name="errorSink">Receives the diagnostics; with <see cref="ErrorSink.Default"/> (or
+    /// null) the first error is thrown instead.</param>
+    /// <returns>Code whose <see cref="ScriptCode.Run(Scope)"/> gives the loaded object; null when
+    /// the source has errors that went to <paramref name="errorSink"/>.</returns>
+    /// <exception cref="YamlSyntaxErrorException">The source has a syntax error and no sink of the
+    /// caller's takes it; the exception carries the first one's message, location, code and
+    /// severity.</exception>
     public override ScriptCode CompileSourceCode(SourceUnit sourceUnit, CompilerOptions options, ErrorSink errorSink) {
       Utility.ValidateArgumentNotNull(sourceUnit, "sourceUnit");
       var errors = new Errors(sourceUnit, errorSink);
@@ -87,7 +89,7 @@ namespace CymeDex.Yaml {
         }
       }
       errors.ThrowIfAny();
-      return new Code(sourceUnit, documents.Count == 0 ? null : documents.Count == 1 ? documents[0] : documents);
+      return errors.AnyError ? null : new Code(sourceUnit, documents.Count == 0 ? null : documents.Count == 1 ? documents[0] : documents);
     }
 
     /// <summary>Compiler options of YAML: how objects are written out.</summary>
@@ -164,14 +166,16 @@ namespace CymeDex.Yaml {
     }
 
     /// <summary>Counts the parser's diagnostics, passes them on to the caller's sink as reports on
-    /// the compiled source unit, and keeps the first error to throw.</summary>
+    /// the compiled source unit, and keeps the first error to throw when the caller has no sink.</summary>
     sealed class Errors : ErrorCounter {
       readonly SourceUnit sourceUnit;
+      readonly bool throws;
       YamlSyntaxErrorException first;
 
       internal Errors(SourceUnit sourceUnit, ErrorSink sink)
         : base(sink == null || sink == Default ? Null : sink) {
         this.sourceUnit = sourceUnit;
+        throws = sink == null || sink == Default;
       }
 
       public override void Add(SourceUnit source, string message, SourceSpan span, int errorCode, Severity severity) {
@@ -182,7 +186,7 @@ namespace CymeDex.Yaml {
       }
 
       internal void ThrowIfAny() {
-        if (AnyError) {
+        if (AnyError && throws) {
           throw first;
         }
       }

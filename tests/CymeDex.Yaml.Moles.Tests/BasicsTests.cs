@@ -45,6 +45,23 @@ namespace CymeDex.Yaml.Tests {
     }
 
     [Fact]
+    public void DebugWriterWritesToTheTraceListeners() {
+      var text = new StringWriter();
+      var listener = new System.Diagnostics.TextWriterTraceListener(text);
+      System.Diagnostics.Trace.Listeners.Add(listener);
+      try {
+        var writer = new DebugWriter();
+        writer.Write('a');
+        writer.Write("bc");
+        writer.WriteLine("d");
+        listener.Flush();
+      } finally {
+        System.Diagnostics.Trace.Listeners.Remove(listener);
+      }
+      Assert.Equal("abcd" + Environment.NewLine, text.ToString());
+    }
+
+    [Fact]
     public void StringExtensionsFindCharactersAndSpecialBreaks() {
       Assert.True(new[] { ':', '#' }.Contains('#'));
       Assert.False(new[] { ':', '#' }.Contains('-'));

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using CymeDex.Yaml.Moles;
 using Microsoft.Scripting;
+using Microsoft.Scripting.Hosting;
 using Microsoft.Scripting.Hosting.Providers;
 using Xunit;
 
@@ -112,6 +113,20 @@ namespace CymeDex.Yaml.Tests {
       Assert.Equal(1, Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.CreateEngine().Execute("key: \"open\n")).Line);
       Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.StringTo("&x *x"));
       Assert.Throws<YamlSyntaxErrorException>(() => YamlLanguage.StringTo("- &a &b x\n- *a\n"));
+    }
+
+    sealed class Listener : ErrorListener {
+      public readonly List<SourceSpan> Spans = new List<SourceSpan>();
+      public override void ErrorReported(ScriptSource source, string message, SourceSpan span, int errorCode, Severity severity) {
+        Spans.Add(span);
+      }
+    }
+
+    [Fact]
+    public void SyntaxErrorGoesToTheCallersListenerInsteadOfThrowing() {
+      var listener = new Listener();
+      Assert.Null(YamlLanguage.CreateEngine().CreateScriptSourceFromString("a: 1\nb: [2").Compile(listener));
+      Assert.Equal(2, listener.Spans.Single().Start.Line);
     }
 
     [Fact]
