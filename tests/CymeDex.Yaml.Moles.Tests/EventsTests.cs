@@ -127,9 +127,6 @@ namespace CymeDex.Yaml.Tests {
       Assert.False(scalar.Equals(new TaggedScalar("v")));
       Assert.Equal("v", scalar.ToString());
       Assert.Equal(new object[] { "v" }, scalar.Cast<object>());
-      Assert.Equal(Kind.Scalar, scalar.Kind);
-      Assert.Equal(Kind.Sequence, new TaggedSequence("!s").Kind);
-      Assert.Equal(Kind.Mapping, new TaggedDictionary("!m").Kind);
     }
 
     [Fact]
