@@ -18,7 +18,7 @@ namespace CymeDex.Yaml {
   /// </remarks>
   public abstract partial class AbstractYamlScanner : Scanner {
     /// <summary>One step of the state machine; true when it has set a token.</summary>
-    protected delegate bool ScanState();
+    public delegate bool ScanState();
 
     static readonly BooleanSwitch traceSwitch = new BooleanSwitch("CymeDex.Yaml.Scanner", "Traces the lines, states and tokens of the YAML scanners.");
     static TextWriter traceWriter;

@@ -41,9 +41,10 @@ namespace CymeDex.Yaml.Moles
         /// </remarks>
         public void AttachBackingFieldToNewLine()
         {
-            // This runs on every read and write of NewLine, so the backing field is attached
-            // lazily on the first access rather than in the constructor. Once it is attached, the
-            // property keeps its value across reads and writes for the rest of the test.
+            // This runs on every read and write of NewLine while CallBase is false, so the backing
+            // field is attached lazily on the first access rather than in the constructor. Once it
+            // is attached, the property keeps its value across reads and writes for the rest of
+            // the test.
             var instance = this.InstanceBehavior;
             string currentValue;
 
@@ -513,8 +514,9 @@ namespace CymeDex.Yaml.Moles
                 Contract.Ensures(Contract.Result<string>() != null);
 
                 // Attaching happens before the handler is read, so the very first read can already
-                // be served by the new backing field.
-                AttachBackingFieldToNewLine();
+                // be served by the new backing field. Under CallBase nothing is attached, and the
+                // read reaches base.NewLine.
+                if (!this.CallBase) AttachBackingFieldToNewLine();
 
                 var handler = this.NewLineGet;
 
@@ -542,8 +544,9 @@ namespace CymeDex.Yaml.Moles
                 Contract.Requires(value != null);
 
                 // Attaching before a write means the value written is recorded and returned by
-                // later reads, instead of being passed only to the behavior.
-                AttachBackingFieldToNewLine();
+                // later reads, instead of being passed only to the behavior. Under CallBase nothing
+                // is attached, and the value reaches the real writer.
+                if (!this.CallBase) AttachBackingFieldToNewLine();
 
                 var handler = this.NewLineSetString;
                 if (handler != null)

@@ -61,10 +61,9 @@ namespace CymeDex.Yaml.Moles
         }
         
         /// <summary>
-        /// This field is protected, so only a subclass of this stub can assign it; tests outside
-        /// the class hierarchy can reach PushState only through CallBase or the behavior.
+        /// Replaces PushState; when null, the push goes to CallBase or the behavior.
         /// </summary>
-        protected Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
+        public Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
         
         /// <summary>
         /// Replaces the StateDepth getter; a test should keep it consistent with any PushState or
@@ -77,9 +76,9 @@ namespace CymeDex.Yaml.Moles
         public Microsoft.Moles.Framework.MolesDelegates.Action OnLineStart01;
         
         /// <summary>
-        /// Also protected, for the same reason as the PushState delegate.
+        /// Replaces PopState; when null, the pop goes to CallBase or the behavior.
         /// </summary>
-        protected Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> PopState01;
+        public Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> PopState01;
         
         /// <summary>
         /// Creates a new stub of the <see cref="SeekableYamlScanner"/> type.

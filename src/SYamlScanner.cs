@@ -19,12 +19,12 @@ namespace CymeDex.Yaml.Moles
         public Microsoft.Moles.Framework.MolesDelegates.Action OnLineStart01;
         
         /// <summary>
-        /// PopState01 and PushStateAbstractYamlScannerScanState are protected, so only a subclass
-        /// of this stub can set them.
+        /// PopState01 and PushStateAbstractYamlScannerScanState replace the state stack's pop and
+        /// push; StateDepthGet should agree with them.
         /// </summary>
-        protected Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> PopState01;
+        public Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.AbstractYamlScanner.ScanState> PopState01;
         
-        protected Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
+        public Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.AbstractYamlScanner.ScanState> PushStateAbstractYamlScannerScanState;
         
         /// <summary>
         /// Only the getter of StateDepth is overridden, so this is the single hook for it.

@@ -110,6 +110,14 @@ namespace CymeDex.Yaml.Tests {
       Assert.Same(Encoding.Unicode, stub.Encoding);
       stub.CallBase = false;
       Assert.Null(stub.Encoding);
+      var states = new Stack<AbstractYamlScanner.ScanState>();
+      var seekable = new SSeekableYamlScanner { CallBase = true, PushStateAbstractYamlScannerScanState = states.Push, PopState01 = states.Pop, StateDepthGet = () => states.Count };
+      var plain = new SYamlScanner { CallBase = true, PushStateAbstractYamlScannerScanState = states.Push, PopState01 = states.Pop, StateDepthGet = () => states.Count };
+      foreach (AbstractYamlScanner scanner in new AbstractYamlScanner[] { seekable, plain }) {
+        scanner.SetSource("a");
+        Assert.Equal(Token.Indent, scanner.NextToken());
+        Assert.NotEmpty(states);
+      }
     }
 
     [Fact]
@@ -117,6 +125,13 @@ namespace CymeDex.Yaml.Tests {
       var stub = new SDebugWriter();
       stub.NewLine = "\r\n";
       Assert.Equal("\r\n", stub.NewLine);
+      var writer = new SDebugWriter { CallBase = true };
+      Assert.Equal(Environment.NewLine, writer.NewLine);
+      var written = new StringBuilder();
+      writer.WriteChar = c => written.Append(c);
+      writer.NewLine = "\r\n";
+      writer.WriteLineAsync().Wait();
+      Assert.Equal("\r\n", written.ToString());
     }
   }
 }
