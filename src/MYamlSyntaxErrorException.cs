@@ -20,7 +20,7 @@ namespace CymeDex.Yaml.Moles
         {
         }
 
-        /// <summary>Sets the default behavior to MoleBehavior.NotImplemented</summary>
+        /// <summary>Sets the default behavior to MoleBehaviors.NotImplemented</summary>
         public static void BehaveAsNotImplemented()
         {
             // From here on, every YamlSyntaxErrorException member with no delegate set throws.

@@ -45,7 +45,7 @@ namespace CymeDex.Yaml.Moles
             // field is attached lazily on the first access rather than in the constructor. Once it
             // is attached, the property keeps its value across reads and writes for the rest of
             // the test.
-            var instance = this.InstanceBehavior;
+            var behavior = this.InstanceBehavior;
             string currentValue;
 
             // The backing field is attached only when neither NewLineGet nor NewLineSetString has
@@ -54,7 +54,7 @@ namespace CymeDex.Yaml.Moles
             // through to CallBase or the behavior.
             if( NewLineSetString == null &&
                 NewLineGet == null &&
-                instance.TryGetValue(this, out currentValue))
+                behavior.TryGetValue(this, out currentValue))
             {
                 // The holder is seeded with the value the behavior reported, so the first read
                 // after attaching returns that value and not a default.
@@ -73,7 +73,7 @@ namespace CymeDex.Yaml.Moles
         public bool CallBase { get; set; }
 
         /// <summary>
-        /// Sets the stub of Writer.Close()
+        /// Sets the stub of TextWriter.Close()
         /// </summary>
         public MolesDelegates.Action Close01;
         /// <summary>
@@ -81,19 +81,19 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public MolesDelegates.Func<global::System.Type, global::System.Runtime.Remoting.ObjRef> CreateObjRefType;
         /// <summary>
-        /// Sets the stub of Writer.Dispose(Boolean disposing)
+        /// Sets the stub of TextWriter.Dispose(Boolean disposing)
         /// </summary>
         public MolesDelegates.Action<bool> DisposeBoolean;
         /// <summary>
-        /// Sets the stub of StringWriter.Encoding.get()
+        /// Sets the stub of TextWriter.Encoding.get()
         /// </summary>
         public MolesDelegates.Func<global::System.Text.Encoding> EncodingGet;
         /// <summary>
-        /// Sets the stub of Writer.Flush()
+        /// Sets the stub of TextWriter.Flush()
         /// </summary>
         public MolesDelegates.Action Flush01;
         /// <summary>
-        /// Sets the stub of Writer.FormatProvider.get()
+        /// Sets the stub of TextWriter.FormatProvider.get()
         /// </summary>
         public MolesDelegates.Func<global::System.IFormatProvider> FormatProviderGet;
         /// <summary>
@@ -101,7 +101,7 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public MolesDelegates.Func<object> InitializeLifetimeService01;
         /// <summary>
-        /// Sets the stub of StringWriter.NewLine.get()
+        /// Sets the stub of TextWriter.NewLine.get()
         /// </summary>
         /// <remarks>
         /// When calling this method, user-defined logic will be executed instead 
@@ -109,7 +109,7 @@ namespace CymeDex.Yaml.Moles
         /// </remarks>
         public MolesDelegates.Func<string> NewLineGet;
         /// <summary>
-        /// Sets the stub of StringWriter.NewLine.set(String value)
+        /// Sets the stub of TextWriter.NewLine.set(String value)
         /// </summary>
         public MolesDelegates.Action<string> NewLineSetString;
         /// <summary>
@@ -117,11 +117,11 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public MolesDelegates.Action<bool> WriteBoolean;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(Char value)
+        /// Sets the stub of TextWriter.Write(Char value)
         /// </summary>
         public MolesDelegates.Action<char> WriteChar;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(Char[] buffer)
+        /// Sets the stub of TextWriter.Write(Char[] buffer)
         /// </summary>
         public MolesDelegates.Action<char[]> WriteCharArray;
         /// <summary>
@@ -137,7 +137,7 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public MolesDelegates.Action<double> WriteDouble;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(Int32 value)
+        /// Sets the stub of TextWriter.Write(Int32 value)
         /// </summary>
         public MolesDelegates.Action<int> WriteInt32;
         /// <summary>
@@ -145,91 +145,91 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public MolesDelegates.Action<long> WriteInt64;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine()
+        /// Sets the stub of TextWriter.WriteLine()
         /// </summary>
         public MolesDelegates.Action WriteLine01;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Boolean value)
+        /// Sets the stub of TextWriter.WriteLine(Boolean value)
         /// </summary>
         public MolesDelegates.Action<bool> WriteLineBoolean;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Char value)
+        /// Sets the stub of TextWriter.WriteLine(Char value)
         /// </summary>
         public MolesDelegates.Action<char> WriteLineChar;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Char[] buffer)
+        /// Sets the stub of TextWriter.WriteLine(Char[] buffer)
         /// </summary>
         public MolesDelegates.Action<char[]> WriteLineCharArray;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Char[] buffer, Int32 index, Int32 count)
+        /// Sets the stub of TextWriter.WriteLine(Char[] buffer, Int32 index, Int32 count)
         /// </summary>
         public MolesDelegates.Action<char[], int, int> WriteLineCharArrayInt32Int32;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Decimal value)
+        /// Sets the stub of TextWriter.WriteLine(Decimal value)
         /// </summary>
         public MolesDelegates.Action<decimal> WriteLineDecimal;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Double value)
+        /// Sets the stub of TextWriter.WriteLine(Double value)
         /// </summary>
         public MolesDelegates.Action<double> WriteLineDouble;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Int32 value)
+        /// Sets the stub of TextWriter.WriteLine(Int32 value)
         /// </summary>
         public MolesDelegates.Action<int> WriteLineInt32;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Int64 value)
+        /// Sets the stub of TextWriter.WriteLine(Int64 value)
         /// </summary>
         public MolesDelegates.Action<long> WriteLineInt64;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Object value)
+        /// Sets the stub of TextWriter.WriteLine(Object value)
         /// </summary>
         public MolesDelegates.Action<object> WriteLineObject;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(Single value)
+        /// Sets the stub of TextWriter.WriteLine(Single value)
         /// </summary>
         public MolesDelegates.Action<float> WriteLineSingle;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(String value)
+        /// Sets the stub of TextWriter.WriteLine(String value)
         /// </summary>
         public MolesDelegates.Action<string> WriteLineString;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(String format, Object arg0)
+        /// Sets the stub of TextWriter.WriteLine(String format, Object arg0)
         /// </summary>
         public MolesDelegates.Action<string, object> WriteLineStringObject;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(String format, Object[] arg)
+        /// Sets the stub of TextWriter.WriteLine(String format, Object[] arg)
         /// </summary>
         public MolesDelegates.Action<string, object[]> WriteLineStringObjectArray;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(String format, Object arg0, Object arg1)
+        /// Sets the stub of TextWriter.WriteLine(String format, Object arg0, Object arg1)
         /// </summary>
         public MolesDelegates.Action<string, object, object> WriteLineStringObjectObject;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(String format, Object arg0, Object arg1, Object arg2)
+        /// Sets the stub of TextWriter.WriteLine(String format, Object arg0, Object arg1, Object arg2)
         /// </summary>
         public MolesDelegates.Action<string, object, object, object> WriteLineStringObjectObjectObject;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(UInt32 value)
+        /// Sets the stub of TextWriter.WriteLine(UInt32 value)
         /// </summary>
         public MolesDelegates.Action<uint> WriteLineUInt32;
         /// <summary>
-        /// Sets the stub of Writer.WriteLine(UInt64 value)
+        /// Sets the stub of TextWriter.WriteLine(UInt64 value)
         /// </summary>
         public MolesDelegates.Action<ulong> WriteLineUInt64;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(Object value)
+        /// Sets the stub of TextWriter.Write(Object value)
         /// </summary>
         public MolesDelegates.Action<object> WriteObject;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(Single value)
+        /// Sets the stub of TextWriter.Write(Single value)
         /// </summary>
         public MolesDelegates.Action<float> WriteSingle;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(String value)
+        /// Sets the stub of TextWriter.Write(String value)
         /// </summary>
         public MolesDelegates.Action<string> WriteString;
         /// <summary>
-        /// Sets the stub of StringWriter.Write(String format, Object arg0)
+        /// Sets the stub of TextWriter.Write(String format, Object arg0)
         /// </summary>
         public MolesDelegates.Action<string, object> WriteStringObject;
         /// <summary>

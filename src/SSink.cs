@@ -70,11 +70,11 @@ namespace CymeDex.Yaml.Moles
         {
             // The field is read once into a local so the null check and the call use the same
             // delegate even if a test clears the field in between.
-            MolesDelegates.Func<Emitter, string, object> expression_His = this.AddAliasEmitterString;
+            MolesDelegates.Func<Emitter, string, object> handler = this.AddAliasEmitterString;
             // An assigned delegate always wins, and its result is returned unchanged, including
             // null.
-            if (expression_His != null)
-                return expression_His.Invoke(emitter, anchor);
+            if (handler != null)
+                return handler.Invoke(emitter, anchor);
             // This method has no CallBase step: with no delegate, the instance behavior decides
             // the result whatever CallBase says.
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
@@ -90,10 +90,10 @@ namespace CymeDex.Yaml.Moles
         {
             // Order is fixed: delegate first, then CallBase, then the behavior. Setting a delegate
             // therefore hides the real method even when CallBase is true.
-            MolesDelegates.Action<Emitter, string> expression_His = this.AddCommentEmitterString;
-            if (expression_His != null)
+            MolesDelegates.Action<Emitter, string> handler = this.AddCommentEmitterString;
+            if (handler != null)
             {
-                expression_His.Invoke(emitter, comment);
+                handler.Invoke(emitter, comment);
                 return;
             }
             // In this class only AddComment consults CallBase, so CallBase = true reaches the real
@@ -115,9 +115,9 @@ namespace CymeDex.Yaml.Moles
         public override object AddScalar(Emitter emitter, string value)
         {
             // Same two-step path as AddAlias: delegate, else behavior, with CallBase ignored.
-            MolesDelegates.Func<Emitter, string, object> expression_His = this.AddScalarEmitterString;
-            if (expression_His != null)
-                return expression_His.Invoke(emitter, value);
+            MolesDelegates.Func<Emitter, string, object> handler = this.AddScalarEmitterString;
+            if (handler != null)
+                return handler.Invoke(emitter, value);
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             return behavior_His.Result<SSink, object>(this);
         }
@@ -129,9 +129,9 @@ namespace CymeDex.Yaml.Moles
         {
             // A delegate may return any Sink, including this stub or null, and the caller receives
             // it as the nested sink.
-            MolesDelegates.Func<Emitter, Sink> expression_His = this.BeginMapEmitter;
-            if (expression_His != null)
-                return expression_His.Invoke(emitter);
+            MolesDelegates.Func<Emitter, Sink> handler = this.BeginMapEmitter;
+            if (handler != null)
+                return handler.Invoke(emitter);
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             return behavior_His.Result<SSink, Sink>(this);
         }
@@ -142,9 +142,9 @@ namespace CymeDex.Yaml.Moles
         public override bool BeginObject(Emitter emitter, object value)
         {
             // Without a delegate, the bool returned is whatever the behavior yields for bool.
-            MolesDelegates.Func<Emitter, object, bool> expression_His = this.BeginObjectEmitterObject;
-            if (expression_His != null)
-                return expression_His.Invoke(emitter, value);
+            MolesDelegates.Func<Emitter, object, bool> handler = this.BeginObjectEmitterObject;
+            if (handler != null)
+                return handler.Invoke(emitter, value);
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             return behavior_His.Result<SSink, bool>(this);
         }
@@ -154,9 +154,9 @@ namespace CymeDex.Yaml.Moles
         /// </summary>
         public override Sink BeginSeq(Emitter emitter)
         {
-            MolesDelegates.Func<Emitter, Sink> expression_His = this.BeginSeqEmitter;
-            if (expression_His != null)
-                return expression_His.Invoke(emitter);
+            MolesDelegates.Func<Emitter, Sink> handler = this.BeginSeqEmitter;
+            if (handler != null)
+                return handler.Invoke(emitter);
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             return behavior_His.Result<SSink, Sink>(this);
         }
@@ -167,9 +167,9 @@ namespace CymeDex.Yaml.Moles
         public override object EndCollection(Emitter emitter)
         {
             // Same delegate-or-behavior path; CallBase has no effect here.
-            MolesDelegates.Func<Emitter, object> expression_His = this.EndCollectionEmitter;
-            if (expression_His != null)
-                return expression_His.Invoke(emitter);
+            MolesDelegates.Func<Emitter, object> handler = this.EndCollectionEmitter;
+            if (handler != null)
+                return handler.Invoke(emitter);
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             return behavior_His.Result<SSink, object>(this);
         }
@@ -181,10 +181,10 @@ namespace CymeDex.Yaml.Moles
         {
             // No CallBase step: with no delegate the real EndObject never runs, and the behavior
             // only decides whether to throw.
-            MolesDelegates.Action<Emitter, object> expression_His = this.EndObjectEmitterObject;
-            if (expression_His != null)
+            MolesDelegates.Action<Emitter, object> handler = this.EndObjectEmitterObject;
+            if (handler != null)
             {
-                expression_His.Invoke(emitter, value);
+                handler.Invoke(emitter, value);
                 return;
             }
             IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;

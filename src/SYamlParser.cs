@@ -52,10 +52,10 @@ namespace CymeDex.Yaml.Moles
         {
             // Read once into a local, so the delegate checked for null is the one invoked even if
             // the field is cleared in between.
-            Microsoft.Moles.Framework.MolesDelegates.Action<bool> _fDisposedBoolean = this.DisposeBoolean;
-            if ((_fDisposedBoolean != null))
+            Microsoft.Moles.Framework.MolesDelegates.Action<bool> _fDisposeBoolean = this.DisposeBoolean;
+            if ((_fDisposeBoolean != null))
             {
-                _fDisposedBoolean(disposing);
+                _fDisposeBoolean(disposing);
                 // While a delegate is set, base.Dispose is skipped even when CallBase is true.
                 return;
             }

@@ -57,10 +57,10 @@ namespace CymeDex.Yaml.Moles
 
         protected override void Dispose(bool disposing)
         {
-            Microsoft.Moles.Framework.MolesDelegates.Action<bool> _fDisposedBoolean = this.DisposeBoolean;
-            if ((_fDisposedBoolean != null))
+            Microsoft.Moles.Framework.MolesDelegates.Action<bool> _fDisposeBoolean = this.DisposeBoolean;
+            if ((_fDisposeBoolean != null))
             {
-                _fDisposedBoolean(disposing);
+                _fDisposeBoolean(disposing);
                 // A set delegate fully replaces base.Dispose; CallBase does not add the base call
                 // on top.
                 return;
