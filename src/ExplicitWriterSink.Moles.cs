@@ -32,7 +32,7 @@ namespace CymeDex.Yaml.Moles
         public static void BehaveAsNotImplemented() { Behavior = MoleBehaviors.NotImplemented; }
 
         /// <summary>Sets the behavior for type 'CymeDex.Yaml.Evaluator.ExplicitWriterSink'</summary>
-        public new static IMoleBehavior Behavior { set { MoleBehaviors.AttachToType(typeof(global::CymeDex.Yaml.Evaluator.ExplicitWriterSink), value); } }
+        public static IMoleBehavior Behavior { set { MoleBehaviors.AttachToType(typeof(global::CymeDex.Yaml.Evaluator.ExplicitWriterSink), value); } }
 
         /// <summary>Sets the Moles stub for constructor</summary>
         public static MolesDelegates.Action<global::CymeDex.Yaml.Evaluator.ExplicitWriterSink> Constructor { [MoleMethod(".ctor", MoleBindingFlags.Instance | MoleBindingFlags.Public)] set { MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Evaluator.ExplicitWriterSink), null, ".ctor", new Type[] {}); } }

@@ -32,7 +32,7 @@ namespace CymeDex.Yaml.Moles
         public static void BehaveAsNotImplemented() { Behavior = MoleBehaviors.NotImplemented; }
 
         /// <summary>Sets the behavior for type 'CymeDex.Yaml.Evaluator.FlowWriterSink'</summary>
-        public new static IMoleBehavior Behavior { set { MoleBehaviors.AttachToType(typeof(global::CymeDex.Yaml.Evaluator.FlowWriterSink), value); } }
+        public static IMoleBehavior Behavior { set { MoleBehaviors.AttachToType(typeof(global::CymeDex.Yaml.Evaluator.FlowWriterSink), value); } }
 
         /// <summary>Sets the Moles stub for constructor</summary>
         public static MolesDelegates.Action<global::CymeDex.Yaml.Evaluator.FlowWriterSink> Constructor { [MoleMethod(".ctor", MoleBindingFlags.Instance | MoleBindingFlags.NonPublic)] set { MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Evaluator.FlowWriterSink), null, ".ctor", new Type[] {}); } }

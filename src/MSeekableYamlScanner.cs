@@ -29,20 +29,20 @@ namespace CymeDex.Yaml.Moles {
       // Passing Instance limits the detour to this moled object. The three parameter types pick
       // the SeekState overload, so they must follow any change to its signature.
       [MoleMethodAttribute("SeekState", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMolePublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, Microsoft.Scripting.SourceLocation, System.String, System.Int32>(), typeof(SeekableYamlScanner), (object)Instance, "SeekState", typeof(Microsoft.Scripting.SourceLocation), typeof(System.String), typeof(System.Int32)); }
+      set { MoleRuntime.SetMolePublicInstance(value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, Microsoft.Scripting.SourceLocation, System.String, System.Int32>(), typeof(SeekableYamlScanner), Instance, "SeekState", typeof(Microsoft.Scripting.SourceLocation), typeof(System.String), typeof(System.Int32)); }
     }
     /// <summary>Replaces <see cref="CymeDex.Yaml.SeekableYamlScanner.StateDepth" /></summary>
     public Microsoft.Moles.Framework.MolesDelegates.Func<System.Int32> StateDepthGet {
       // The StateDepth getter is non-public, so both the NonPublic flag and the NonPublic runtime
       // call are needed. "get_StateDepth" is the compiler's name for the property getter.
       [MoleMethodAttribute("get_StateDepth", MoleBindingFlags.NonPublic | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMoleNonPublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, System.Int32>(), typeof(SeekableYamlScanner), (object)Instance, "get_StateDepth"); }
+      set { MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, System.Int32>(), typeof(SeekableYamlScanner), Instance, "get_StateDepth"); }
     }
     /// <summary>Replaces <see cref="CymeDex.Yaml.SeekableYamlScanner.TellState" /></summary>
     public Microsoft.Moles.Framework.MolesDelegates.Func<System.Int32> TellState {
       // No parameter types are passed because TellState takes none.
       [MoleMethodAttribute("TellState", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMolePublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, System.Int32>(), typeof(SeekableYamlScanner), (object)Instance, "TellState"); }
+      set { MoleRuntime.SetMolePublicInstance(value.UnCurry<CymeDex.Yaml.SeekableYamlScanner, System.Int32>(), typeof(SeekableYamlScanner), Instance, "TellState"); }
     }
     /// <summary>Attaches a behavior to all instances of the type.</summary>
     /// <param name="behavior">Behavior to attach</param>
@@ -64,17 +64,17 @@ namespace CymeDex.Yaml.Moles {
         // The delegate already takes the scanner as its first argument, so no UnCurry is needed.
         // The null instance applies it to all scanners.
         [MoleMethodAttribute("SeekState", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMolePublicInstance((Delegate)value, typeof(SeekableYamlScanner), null, "SeekState", typeof(Microsoft.Scripting.SourceLocation), typeof(System.String), typeof(System.Int32)); }
+        set { MoleRuntime.SetMolePublicInstance(value, typeof(SeekableYamlScanner), null, "SeekState", typeof(Microsoft.Scripting.SourceLocation), typeof(System.String), typeof(System.Int32)); }
       }
       /// <summary>Replaces <see cref="CymeDex.Yaml.SeekableYamlScanner.StateDepth" /></summary>
       public static Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.SeekableYamlScanner, System.Int32> StateDepthGet {
         [MoleMethodAttribute("get_StateDepth", MoleBindingFlags.NonPublic | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMoleNonPublicInstance((Delegate)value, typeof(SeekableYamlScanner), null, "get_StateDepth"); }
+        set { MoleRuntime.SetMoleNonPublicInstance(value, typeof(SeekableYamlScanner), null, "get_StateDepth"); }
       }
       /// <summary>Replaces <see cref="CymeDex.Yaml.SeekableYamlScanner.TellState" /></summary>
       public static Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.SeekableYamlScanner, System.Int32> TellState {
         [MoleMethodAttribute("TellState", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMolePublicInstance((Delegate)value, typeof(SeekableYamlScanner), null, "TellState"); }
+        set { MoleRuntime.SetMolePublicInstance(value, typeof(SeekableYamlScanner), null, "TellState"); }
       }
     }
   }

@@ -27,7 +27,7 @@ namespace CymeDex.Yaml.Moles {
       // The Emitter and String types pick the AddComment overload. UnCurry adds the Sink as the
       // first argument, and Instance limits the detour to this object.
       [MoleMethodAttribute("AddComment", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMolePublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.Sink, CymeDex.Yaml.Emitter, System.String>(), typeof(Sink), (object)Instance, "AddComment", typeof(CymeDex.Yaml.Emitter), typeof(System.String)); }
+      set { MoleRuntime.SetMolePublicInstance(value.UnCurry<CymeDex.Yaml.Sink, CymeDex.Yaml.Emitter, System.String>(), typeof(Sink), Instance, "AddComment", typeof(CymeDex.Yaml.Emitter), typeof(System.String)); }
     }
     /// <summary>Attaches a behavior to all instances of the type.</summary>
     /// <param name="behavior">Behavior to attach</param>
@@ -44,7 +44,7 @@ namespace CymeDex.Yaml.Moles {
         // With a null instance the detour runs for every Sink, and each call receives that Sink as
         // its first argument.
         [MoleMethodAttribute("AddComment", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMolePublicInstance((Delegate)value, typeof(Sink), null, "AddComment", typeof(CymeDex.Yaml.Emitter), typeof(System.String)); }
+        set { MoleRuntime.SetMolePublicInstance(value, typeof(Sink), null, "AddComment", typeof(CymeDex.Yaml.Emitter), typeof(System.String)); }
       }
     }
   }

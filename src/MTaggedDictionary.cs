@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Collections;
-using Collections = System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Microsoft.Moles.Framework;
@@ -31,20 +30,20 @@ namespace CymeDex.Yaml.Moles {
       // UnCurry adds the dictionary as the first argument, and Instance limits the detour to this
       // moled object.
       [MoleMethodAttribute("get_Kind", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMolePublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.TaggedDictionary, CymeDex.Yaml.Kind>(), typeof(TaggedDictionary), (object)Instance, "get_Kind"); }
+      set { MoleRuntime.SetMolePublicInstance(value.UnCurry<CymeDex.Yaml.TaggedDictionary, CymeDex.Yaml.Kind>(), typeof(TaggedDictionary), Instance, "get_Kind"); }
     }
     /// <summary>Replaces <see cref="CymeDex.Yaml.TaggedDictionary.Tag" /></summary>
     public Microsoft.Moles.Framework.MolesDelegates.Func<System.String> TagGet {
       // This covers only reads of Tag; assignments go through set_Tag below.
       [MoleMethodAttribute("get_Tag", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMolePublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.TaggedDictionary, System.String>(), typeof(TaggedDictionary), (object)Instance, "get_Tag"); }
+      set { MoleRuntime.SetMolePublicInstance(value.UnCurry<CymeDex.Yaml.TaggedDictionary, System.String>(), typeof(TaggedDictionary), Instance, "get_Tag"); }
     }
     /// <summary>Replaces <see cref="CymeDex.Yaml.TaggedDictionary.Tag" /></summary>
     public Microsoft.Moles.Framework.MolesDelegates.Action<System.String> TagSetString {
       // set_Tag is non-public while get_Tag is public, so the two accessors use different flags
       // and different runtime calls.
       [MoleMethodAttribute("set_Tag", MoleBindingFlags.NonPublic | MoleBindingFlags.Instance)]
-      set { MoleRuntime.SetMoleNonPublicInstance((Delegate)value.UnCurry<CymeDex.Yaml.TaggedDictionary, System.String>(), typeof(TaggedDictionary), (object)Instance, "set_Tag", typeof(System.String)); }
+      set { MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<CymeDex.Yaml.TaggedDictionary, System.String>(), typeof(TaggedDictionary), Instance, "set_Tag", typeof(System.String)); }
     }
     /// <summary>Attaches a behavior to all instances of the type.</summary>
     /// <param name="behavior">Behavior to attach</param>
@@ -76,19 +75,19 @@ namespace CymeDex.Yaml.Moles {
         // No UnCurry is needed because the delegate already takes the dictionary first. The null
         // instance applies it to every dictionary.
         [MoleMethodAttribute("get_Kind", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMolePublicInstance((Delegate)value, typeof(TaggedDictionary), null, "get_Kind"); }
+        set { MoleRuntime.SetMolePublicInstance(value, typeof(TaggedDictionary), null, "get_Kind"); }
       }
       /// <summary>Replaces <see cref="CymeDex.Yaml.TaggedDictionary.Tag" /></summary>
       public static Microsoft.Moles.Framework.MolesDelegates.Func<CymeDex.Yaml.TaggedDictionary, System.String> TagGet {
         [MoleMethodAttribute("get_Tag", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMolePublicInstance((Delegate)value, typeof(TaggedDictionary), null, "get_Tag"); }
+        set { MoleRuntime.SetMolePublicInstance(value, typeof(TaggedDictionary), null, "get_Tag"); }
       }
       /// <summary>Replaces <see cref="CymeDex.Yaml.TaggedDictionary.Tag" /></summary>
       public static Microsoft.Moles.Framework.MolesDelegates.Action<CymeDex.Yaml.TaggedDictionary, System.String> TagSetString {
         // This uses the same non-public setter as the instance version, but with a null instance,
         // so Tag assignments on every dictionary go through the delegate.
         [MoleMethodAttribute("set_Tag", MoleBindingFlags.NonPublic | MoleBindingFlags.Instance)]
-        set { MoleRuntime.SetMoleNonPublicInstance((Delegate)value, typeof(TaggedDictionary), null, "set_Tag", typeof(System.String)); }
+        set { MoleRuntime.SetMoleNonPublicInstance(value, typeof(TaggedDictionary), null, "set_Tag", typeof(System.String)); }
       }
     }
   }

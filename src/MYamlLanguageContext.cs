@@ -262,7 +262,7 @@ namespace CymeDex.Yaml.Moles {
             /// <summary>
             ///将一个 mole 绑定到指定的实例
             ///</summary>
-            public new MYamlLanguageContext.MMyCompilerOptions Bind(ICloneable target) {
+            public MYamlLanguageContext.MMyCompilerOptions Bind(ICloneable target) {
                 // This routes the ICloneable members of the target through this mole, so calls
                 // made via that interface reach the handlers attached here. It returns this so
                 // calls can be chained.

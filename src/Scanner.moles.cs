@@ -45,7 +45,7 @@ namespace CymeDex.Yaml.Moles
                 // Passing base.Instance scopes the detour to this one scanner; other scanners keep
                 // running the real AddError. The three type arguments pick this overload among the
                 // four AddError overloads, so they must match its parameter list exactly.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d1, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d1, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
             }
         }
         
@@ -60,7 +60,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]> d2 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]>(value) ;
                 // The SourceLocation type in the signature is what tells this overload apart from
                 // the Severity overload with the same name and arity.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d2, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d2, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
             }
         }
         
@@ -73,7 +73,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d3 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d3, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AddError", typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d3, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(object[]));
             }
         }
         
@@ -88,7 +88,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]> d4 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]>(value) ;
                 // All four parameter types are listed, in order; dropping or reordering one would
                 // target a different overload or fail to find any.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d4, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d4, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
             }
         }
         
@@ -101,7 +101,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d5 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d5, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Advance");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d5, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Advance");
             }
         }
         
@@ -114,7 +114,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d6 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d6, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AdvanceBuffer", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d6, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceBuffer", typeof(int));
             }
         }
         
@@ -127,7 +127,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[], int> d7 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[], int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d7, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AdvanceOver", typeof(char[]), typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d7, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceOver", typeof(char[]), typeof(int));
             }
         }
         
@@ -140,7 +140,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[]> d8 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d8, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "AdvanceTo", typeof(char[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d8, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceTo", typeof(char[]));
             }
         }
         
@@ -155,7 +155,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, bool> d9 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d9, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_AtEndOfLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d9, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_AtEndOfLine");
             }
         }
         
@@ -168,7 +168,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d10 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d10, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Back");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d10, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Back");
             }
         }
         
@@ -181,7 +181,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d11 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d11, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "BackOverSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d11, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesAndTabs");
             }
         }
         
@@ -194,7 +194,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d12 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d12, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "BackOverSpacesOnly");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d12, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesOnly");
             }
         }
         
@@ -207,7 +207,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d13 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d13, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Backup", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d13, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Backup", typeof(int));
             }
         }
         
@@ -220,7 +220,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d14 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d14, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "BeginLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d14, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginLine");
             }
         }
         
@@ -233,7 +233,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d15 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d15, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "BeginScan");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d15, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginScan");
             }
         }
         
@@ -282,7 +282,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d16 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d16, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "CheckLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d16, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "CheckLine");
             }
         }
         
@@ -311,7 +311,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, short> d17 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, short>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d17, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_CurrentIndent");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d17, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentIndent");
             }
         }
         
@@ -326,7 +326,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d18 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
                 // This getter is public, so the public-instance setter is used; mixing up the
                 // public and non-public variants would fail to find the member.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d18, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_CurrentLocation");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d18, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentLocation");
             }
         }
         
@@ -339,7 +339,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d19 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d19, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_DebugLookahead");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d19, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugLookahead");
             }
         }
         
@@ -352,7 +352,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d20 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d20, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_DebugToken");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d20, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugToken");
             }
         }
         
@@ -367,7 +367,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d21 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
                 // The parameterless public Dispose and the non-public Dispose(bool) are detoured
                 // separately; replacing one leaves the other running the real code.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d21, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Dispose");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d21, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose");
             }
         }
         
@@ -382,7 +382,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, bool> d22 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value) ;
                 // The bool argument type is the only thing that separates this from the public
                 // Dispose overload.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d22, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Dispose", typeof(bool));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d22, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose", typeof(bool));
             }
         }
         
@@ -395,7 +395,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d23 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d23, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "EndToken");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d23, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "EndToken");
             }
         }
         
@@ -408,7 +408,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d24 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d24, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_ErrorSink");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d24, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_ErrorSink");
             }
         }
         
@@ -421,7 +421,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d25 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d25, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d25, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
             }
         }
         
@@ -434,7 +434,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d26 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d26, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "FillBuffer", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d26, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string));
             }
         }
         
@@ -447,7 +447,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation> d27 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d27, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d27, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
             }
         }
         
@@ -460,7 +460,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d28 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d28, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "FinishWord");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d28, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FinishWord");
             }
         }
         
@@ -473,7 +473,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d29 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d29, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "GrowBuffer", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d29, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "GrowBuffer", typeof(int));
             }
         }
         
@@ -542,7 +542,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d34 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d34, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_LineStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d34, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_LineStart");
             }
         }
         
@@ -557,7 +557,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d35 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value) ;
                 // Match(char) and Match(string) share a name, so the char parameter type is what
                 // selects this one.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d35, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Match", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d35, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(char));
             }
         }
         
@@ -570,7 +570,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d36 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d36, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Match", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d36, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(string));
             }
         }
         
@@ -583,7 +583,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d37 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d37, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_Offset");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d37, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Offset");
             }
         }
         
@@ -596,7 +596,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d38 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d38, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "OnLineStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d38, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "OnLineStart");
             }
         }
         
@@ -609,7 +609,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d39 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d39, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_Path");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d39, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Path");
             }
         }
         
@@ -622,7 +622,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d40 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d40, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Peek");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d40, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek");
             }
         }
         
@@ -637,7 +637,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d41 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value) ;
                 // Peek() and Peek(int) are detoured independently; replacing one does not change
                 // the other.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d41, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Peek", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d41, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek", typeof(int));
             }
         }
         
@@ -650,7 +650,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d42 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d42, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "PeekLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d42, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekLine");
             }
         }
         
@@ -663,7 +663,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, string> d43 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d43, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "PeekString", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d43, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekString", typeof(int));
             }
         }
         
@@ -676,7 +676,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d44 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d44, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_PreviousChar");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d44, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_PreviousChar");
             }
         }
         
@@ -689,7 +689,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d45 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d45, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Read");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d45, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read");
             }
         }
         
@@ -704,7 +704,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d46 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value) ;
                 // Read has three overloads (none, char, string), each needing its own detour with
                 // its own parameter types.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d46, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Read", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d46, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(char));
             }
         }
         
@@ -717,7 +717,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d47 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d47, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d47, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadLine");
             }
         }
         
@@ -730,7 +730,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d48 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d48, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadMore");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d48, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore");
             }
         }
         
@@ -745,7 +745,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d49 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value) ;
                 // ReadMore() and ReadMore(int) differ in return type too: one returns nothing,
                 // this one returns a char.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d49, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadMore", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d49, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore", typeof(int));
             }
         }
         
@@ -758,7 +758,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d50 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d50, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadSource");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d50, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSource");
             }
         }
         
@@ -771,7 +771,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d51 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d51, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadSpaces");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d51, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpaces");
             }
         }
         
@@ -784,7 +784,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d52 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d52, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "ReadSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d52, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpacesAndTabs");
             }
         }
         
@@ -797,7 +797,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d53 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d53, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Read", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d53, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(string));
             }
         }
         
@@ -810,7 +810,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d54 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d54, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Reset");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d54, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Reset");
             }
         }
         
@@ -823,7 +823,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource> d55 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d55, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d55, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
             }
         }
         
@@ -838,7 +838,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d56 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
                 // SetSource has a ScriptSource overload and a string overload; each must be
                 // detoured on its own.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d56, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "SetSource", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d56, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(string));
             }
         }
         
@@ -851,7 +851,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d57 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d57, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "SkipEOL");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d57, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipEOL");
             }
         }
         
@@ -864,7 +864,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d58 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d58, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "Skip", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d58, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Skip", typeof(int));
             }
         }
         
@@ -877,7 +877,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d59 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d59, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "SkipSpaces");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d59, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpaces");
             }
         }
         
@@ -890,7 +890,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d60 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d60, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "SkipSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d60, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpacesAndTabs");
             }
         }
         
@@ -903,7 +903,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d61 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d61, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_SourceUnit");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d61, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_SourceUnit");
             }
         }
         
@@ -918,7 +918,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d62 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value) ;
                 // The setter is detoured apart from the getter, so replacing only the getter still
                 // lets the real setter store a value.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d62, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d62, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
             }
         }
         
@@ -931,7 +931,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d63 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d63, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_TokenEnd");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d63, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenEnd");
             }
         }
         
@@ -944,7 +944,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d64 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d64, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "TokenError", typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d64, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "TokenError", typeof(string), typeof(object[]));
             }
         }
         
@@ -957,7 +957,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d65 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d65, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_TokenLength");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d65, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenLength");
             }
         }
         
@@ -970,7 +970,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan> d66 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d66, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_TokenSpan");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d66, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenSpan");
             }
         }
         
@@ -983,7 +983,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d67 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d67, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_TokenStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d67, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenStart");
             }
         }
         
@@ -996,7 +996,7 @@ namespace CymeDex.Yaml.Moles
             set
             {
                 Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d68 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d68, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "get_TokenText");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d68, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenText");
             }
         }
         
@@ -1011,7 +1011,7 @@ namespace CymeDex.Yaml.Moles
                 Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d69 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
                 // The string type marks this as the set_TokenText accessor for the TokenText
                 // property.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d69, typeof(global::CymeDex.Yaml.Scanner), (global::CymeDex.Yaml.Scanner)base.Instance, "set_TokenText", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d69, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_TokenText", typeof(string));
             }
         }
         
