@@ -70,11 +70,10 @@ namespace CymeDex.Yaml.Moles
 				[MoleMethod("get_Encoding", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 				set
 				{
-					var action = value;
 					// A null instance argument makes this replacement apply to every DebugWriter,
 					// unlike the per-instance setters that pass Instance.
 					MoleRuntime.SetMolePublicInstance(
-						action,
+						value,
 						typeof(DebugWriter),
 						null,
 						"get_Encoding",
@@ -87,11 +86,10 @@ namespace CymeDex.Yaml.Moles
 				[MoleMethod("Write", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 				set
 				{
-					var action = value;
 					// The parameter type array picks the overload: this one replaces only
 					// Write(char), so Write(string) is set separately through WriteString.
 					MoleRuntime.SetMolePublicInstance(
-						action,
+						value,
 						typeof(DebugWriter),
 						null,
 						"Write",
@@ -120,9 +118,8 @@ namespace CymeDex.Yaml.Moles
 				[MoleMethod("WriteLine", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 				set
 				{
-					var action = value;
 					MoleRuntime.SetMolePublicInstance(
-						action,
+						value,
 						typeof(DebugWriter),
 						null,
 						"WriteLine",
@@ -135,9 +132,8 @@ namespace CymeDex.Yaml.Moles
 				[MoleMethod("Write", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 				set
 				{
-					var action = value;
 					MoleRuntime.SetMolePublicInstance(
-						action,
+						value,
 						typeof(DebugWriter),
 						null,
 						"Write",
@@ -176,9 +172,8 @@ namespace CymeDex.Yaml.Moles
 				// UnCurry turns the parameterless delegate into one taking the receiver, and
 				// passing Instance limits the detour to this mole's bound object; other
 				// DebugWriter objects keep their own behaviour.
-				var action = value.UnCurry<DebugWriter, Encoding>();
 				MoleRuntime.SetMolePublicInstance(
-					action,
+					value.UnCurry<DebugWriter, Encoding>(),
 					typeof(DebugWriter),
 					Instance,
 					"get_Encoding",
@@ -192,9 +187,8 @@ namespace CymeDex.Yaml.Moles
 			[MoleMethod("Write", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 			set
 			{
-				var action = value.UnCurry<DebugWriter, char>();
 				MoleRuntime.SetMolePublicInstance(
-					action,
+					value.UnCurry<DebugWriter, char>(),
 					typeof(DebugWriter),
 					Instance,
 					"Write",
@@ -208,9 +202,8 @@ namespace CymeDex.Yaml.Moles
 			[MoleMethod("WriteLine", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 			set
 			{
-				var action = value.UnCurry<DebugWriter>();
 				MoleRuntime.SetMolePublicInstance(
-					action,
+					value.UnCurry<DebugWriter>(),
 					typeof(DebugWriter),
 					Instance,
 					"WriteLine",
@@ -223,9 +216,8 @@ namespace CymeDex.Yaml.Moles
 			[MoleMethod("WriteLine", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 			set
 			{
-				var action = value.UnCurry<DebugWriter, string>();
 				MoleRuntime.SetMolePublicInstance(
-					action,
+					value.UnCurry<DebugWriter, string>(),
 					typeof(DebugWriter),
 					Instance,
 					"WriteLine",
@@ -239,9 +231,8 @@ namespace CymeDex.Yaml.Moles
 			[MoleMethod("Write", MoleBindingFlags.Public | MoleBindingFlags.Instance)]
 			set
 			{
-				var action = value.UnCurry<DebugWriter, string>();
 				MoleRuntime.SetMolePublicInstance(
-					action,
+					value.UnCurry<DebugWriter, string>(),
 					typeof(DebugWriter),
 					Instance,
 					"Write",

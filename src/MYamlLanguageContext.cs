@@ -56,11 +56,10 @@ namespace CymeDex.Yaml.Moles {
                 // UnCurry turns the handler, which has no instance parameter, into one that takes
                 // the YamlLanguageContext as its first argument, which is the shape the runtime
                 // detours to. The handler itself never sees the instance.
-                MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.SourceUnit, Microsoft.Scripting.CompilerOptions, Microsoft.Scripting.ErrorSink, Microsoft.Scripting.ScriptCode> @delegate = value.UnCurry<YamlLanguageContext, Microsoft.Scripting.SourceUnit, Microsoft.Scripting.CompilerOptions, Microsoft.Scripting.ErrorSink, Microsoft.Scripting.ScriptCode>();
                 // Passing this.Instance limits the detour to the one object this mole wraps. The
                 // type array picks the three-argument CompileSourceCode overload, so the
                 // SourceUnit, CompilerOptions, ErrorSink order has to match the real signature.
-                MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), this.Instance, "CompileSourceCode", new Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext, Microsoft.Scripting.SourceUnit, Microsoft.Scripting.CompilerOptions, Microsoft.Scripting.ErrorSink, Microsoft.Scripting.ScriptCode>(), typeof(YamlLanguageContext), this.Instance, "CompileSourceCode", new Type[] {
                             typeof(SourceUnit),
                             typeof(CompilerOptions),
                             typeof(ErrorSink)});
@@ -74,10 +73,9 @@ namespace CymeDex.Yaml.Moles {
         public static MolesDelegates.Action<YamlLanguageContext, ScriptDomainManager, object> ConstructorScriptDomainManagerObject {
             [MoleMethod(".ctor")]
             set {
-                MolesDelegates.Action<YamlLanguageContext, ScriptDomainManager, object> @delegate = value;
                 // The ScriptDomainManager, object type pair selects this constructor overload; a
                 // different arity would not match.
-                MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), null, ".ctor", new Type[] {
+                MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext), null, ".ctor", new Type[] {
                             typeof(ScriptDomainManager),
                             typeof(object)});
             }
@@ -100,10 +98,9 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions> GetCompilerOptionsScope {
             [MoleMethod("GetCompilerOptions")]
             set {
-                MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions> @delegate = value.UnCurry<YamlLanguageContext, Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions>();
                 // Dropping the Scope entry would point this handler at the parameterless overload,
                 // whose delegate shape does not match.
-                MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), this.Instance, "GetCompilerOptions", new Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext, Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions>(), typeof(YamlLanguageContext), this.Instance, "GetCompilerOptions", new Type[] {
                             typeof(Microsoft.Scripting.Runtime.Scope)});
             }
         }
@@ -111,10 +108,9 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader> GetSourceReaderStreamEncodingString {
             [MoleMethod("GetSourceReader")]
             set {
-                MolesDelegates.Func<YamlLanguageContext, System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader> @delegate = value.UnCurry<YamlLanguageContext, System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader>();
                 // The Stream, Encoding, string order selects this GetSourceReader overload;
                 // reordering it would bind to nothing or to another overload.
-                MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), this.Instance, "GetSourceReader", new Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext, System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader>(), typeof(YamlLanguageContext), this.Instance, "GetSourceReader", new Type[] {
                             typeof(Stream),
                             typeof(Encoding),
                             typeof(string)});
@@ -162,11 +158,10 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.SourceUnit, Microsoft.Scripting.CompilerOptions, Microsoft.Scripting.ErrorSink, Microsoft.Scripting.ScriptCode> CompileSourceCodeSourceUnitCompilerOptionsErrorSink {
                 [MoleMethod("CompileSourceCode")]
                 set {
-                    MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.SourceUnit, Microsoft.Scripting.CompilerOptions, Microsoft.Scripting.ErrorSink, Microsoft.Scripting.ScriptCode> @delegate = value;
                     // A null instance applies the detour to every YamlLanguageContext, including
                     // ones created after this is set. An instance-level mole on a specific object
                     // is a separate registration.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), null, "CompileSourceCode", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext), null, "CompileSourceCode", new Type[] {
                                 typeof(SourceUnit),
                                 typeof(CompilerOptions),
                                 typeof(ErrorSink)});
@@ -185,10 +180,9 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions> GetCompilerOptionsScope {
                 [MoleMethod("GetCompilerOptions")]
                 set {
-                    MolesDelegates.Func<YamlLanguageContext, Microsoft.Scripting.Runtime.Scope, Microsoft.Scripting.CompilerOptions> @delegate = value;
                     // The Scope type is what separates this from the parameterless overload
                     // registered above.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), null, "GetCompilerOptions", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext), null, "GetCompilerOptions", new Type[] {
                                 typeof(Microsoft.Scripting.Runtime.Scope)});
                 }
             }
@@ -196,8 +190,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlLanguageContext, System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader> GetSourceReaderStreamEncodingString {
                 [MoleMethod("GetSourceReader")]
                 set {
-                    MolesDelegates.Func<YamlLanguageContext, System.IO.Stream, System.Text.Encoding, string, Microsoft.Scripting.SourceCodeReader> @delegate = value;
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext), null, "GetSourceReader", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext), null, "GetSourceReader", new Type[] {
                                 typeof(Stream),
                                 typeof(Encoding),
                                 typeof(string)});
@@ -292,9 +285,8 @@ namespace CymeDex.Yaml.Moles {
             public MolesDelegates.Action<bool> ForceFlowSetBoolean {
                 [MoleMethod("set_ForceFlow")]
                 set {
-                    MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, bool> @delegate = value.UnCurry<YamlLanguageContext.MyCompilerOptions, bool>();
                     // The bool entry selects the one-argument setter accessor.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyCompilerOptions), this.Instance, "set_ForceFlow", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext.MyCompilerOptions, bool>(), typeof(YamlLanguageContext.MyCompilerOptions), this.Instance, "set_ForceFlow", new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -311,10 +303,9 @@ namespace CymeDex.Yaml.Moles {
             public MolesDelegates.Action<int> IndentSetInt32 {
                 [MoleMethod("set_Indent")]
                 set {
-                    MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, int> @delegate = value.UnCurry<YamlLanguageContext.MyCompilerOptions, int>();
                     // Moling set_Indent alone means assignments go to the handler, while
                     // get_Indent still reads the real stored value.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyCompilerOptions), this.Instance, "set_Indent", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext.MyCompilerOptions, int>(), typeof(YamlLanguageContext.MyCompilerOptions), this.Instance, "set_Indent", new Type[] {
                                 typeof(int)});
                 }
             }
@@ -336,8 +327,7 @@ namespace CymeDex.Yaml.Moles {
                 public static MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, bool> ForceFlowSetBoolean {
                     [MoleMethod("set_ForceFlow")]
                     set {
-                        MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, bool> @delegate = value;
-                        MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyCompilerOptions), null, "set_ForceFlow", new Type[] {
+                        MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext.MyCompilerOptions), null, "set_ForceFlow", new Type[] {
                                     typeof(bool)});
                     }
                 }
@@ -352,8 +342,7 @@ namespace CymeDex.Yaml.Moles {
                 public static MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, int> IndentSetInt32 {
                     [MoleMethod("set_Indent")]
                     set {
-                        MolesDelegates.Action<YamlLanguageContext.MyCompilerOptions, int> @delegate = value;
-                        MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyCompilerOptions), null, "set_Indent", new Type[] {
+                        MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext.MyCompilerOptions), null, "set_Indent", new Type[] {
                                     typeof(int)});
                     }
                 }
@@ -413,9 +402,8 @@ namespace CymeDex.Yaml.Moles {
             public MolesDelegates.Action<bool> ForceFlowSetBoolean {
                 [MoleMethod("set_ForceFlow")]
                 set {
-                    MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, bool> @delegate = value.UnCurry<YamlLanguageContext.MyLanguageOptions, bool>();
                     // The bool entry selects the one-argument set_ForceFlow.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyLanguageOptions), this.Instance, "set_ForceFlow", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext.MyLanguageOptions, bool>(), typeof(YamlLanguageContext.MyLanguageOptions), this.Instance, "set_ForceFlow", new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -430,10 +418,9 @@ namespace CymeDex.Yaml.Moles {
             public MolesDelegates.Action<int> IndentSetInt32 {
                 [MoleMethod("set_Indent")]
                 set {
-                    MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, int> @delegate = value.UnCurry<YamlLanguageContext.MyLanguageOptions, int>();
                     // The int entry selects the one-argument set_Indent, with the same
                     // independence from get_Indent as above.
-                    MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyLanguageOptions), this.Instance, "set_Indent", new Type[] {
+                    MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlLanguageContext.MyLanguageOptions, int>(), typeof(YamlLanguageContext.MyLanguageOptions), this.Instance, "set_Indent", new Type[] {
                                 typeof(int)});
                 }
             }
@@ -454,8 +441,7 @@ namespace CymeDex.Yaml.Moles {
                 public static MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, bool> ForceFlowSetBoolean {
                     [MoleMethod("set_ForceFlow")]
                     set {
-                        MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, bool> @delegate = value;
-                        MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyLanguageOptions), null, "set_ForceFlow", new Type[] {
+                        MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext.MyLanguageOptions), null, "set_ForceFlow", new Type[] {
                                     typeof(bool)});
                     }
                 }
@@ -470,8 +456,7 @@ namespace CymeDex.Yaml.Moles {
                 public static MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, int> IndentSetInt32 {
                     [MoleMethod("set_Indent")]
                     set {
-                        MolesDelegates.Action<YamlLanguageContext.MyLanguageOptions, int> @delegate = value;
-                        MoleRuntime.SetMolePublicInstance(@delegate, typeof(YamlLanguageContext.MyLanguageOptions), null, "set_Indent", new Type[] {
+                        MoleRuntime.SetMolePublicInstance(value, typeof(YamlLanguageContext.MyLanguageOptions), null, "set_Indent", new Type[] {
                                     typeof(int)});
                     }
                 }

@@ -41,11 +41,10 @@ namespace CymeDex.Yaml.Moles
                 // The per-instance delegate does not take the scanner, so UnCurry wraps it in a
                 // delegate whose first parameter is the scanner; the runtime always calls detours
                 // with the instance first.
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Severity, string, object[]> d1 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Severity, string, object[]>(value) ;
                 // Passing base.Instance scopes the detour to this one scanner; other scanners keep
                 // running the real AddError. The three type arguments pick this overload among the
                 // four AddError overloads, so they must match its parameter list exactly.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d1, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Severity, string, object[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
             }
         }
         
@@ -57,10 +56,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]> d2 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]>(value) ;
                 // The SourceLocation type in the signature is what tells this overload apart from
                 // the Severity overload with the same name and arity.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d2, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
             }
         }
         
@@ -72,8 +70,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d3 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d3, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(object[]));
             }
         }
         
@@ -85,10 +82,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]> d4 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]>(value) ;
                 // All four parameter types are listed, in order; dropping or reordering one would
                 // target a different overload or fail to find any.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d4, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
             }
         }
         
@@ -100,8 +96,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Advance", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d5 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d5, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Advance");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Advance");
             }
         }
         
@@ -113,8 +108,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d6 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d6, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceBuffer", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceBuffer", typeof(int));
             }
         }
         
@@ -126,8 +120,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceOver", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[], int> d7 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[], int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d7, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceOver", typeof(char[]), typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[], int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceOver", typeof(char[]), typeof(int));
             }
         }
         
@@ -139,8 +132,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceTo", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[]> d8 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d8, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceTo", typeof(char[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "AdvanceTo", typeof(char[]));
             }
         }
         
@@ -154,8 +146,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_AtEndOfLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, bool> d9 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d9, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_AtEndOfLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_AtEndOfLine");
             }
         }
         
@@ -167,8 +158,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Back", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d10 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d10, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Back");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Back");
             }
         }
         
@@ -180,8 +170,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BackOverSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d11 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d11, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesAndTabs");
             }
         }
         
@@ -193,8 +182,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BackOverSpacesOnly", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d12 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d12, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesOnly");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BackOverSpacesOnly");
             }
         }
         
@@ -206,8 +194,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Backup", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d13 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d13, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Backup", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Backup", typeof(int));
             }
         }
         
@@ -219,8 +206,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BeginLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d14 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d14, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginLine");
             }
         }
         
@@ -232,8 +218,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BeginScan", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d15 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d15, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginScan");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "BeginScan");
             }
         }
         
@@ -281,8 +266,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("CheckLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d16 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d16, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "CheckLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "CheckLine");
             }
         }
         
@@ -294,11 +278,10 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute(".ctor", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> ctor = value;
                 // Passing null as the instance makes this constructor detour apply to every
                 // scanner created while it is set, which is why the property is static and the
                 // delegate takes the scanner itself.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(ctor, typeof(global::CymeDex.Yaml.Scanner), null, ".ctor");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, ".ctor");
             }
         }
         
@@ -310,8 +293,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_CurrentIndent", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, short> d17 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, short>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d17, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentIndent");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, short>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentIndent");
             }
         }
         
@@ -323,10 +305,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_CurrentLocation", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d18 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
                 // This getter is public, so the public-instance setter is used; mixing up the
                 // public and non-public variants would fail to find the member.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d18, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentLocation");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_CurrentLocation");
             }
         }
         
@@ -338,8 +319,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_DebugLookahead", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d19 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d19, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugLookahead");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugLookahead");
             }
         }
         
@@ -351,8 +331,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_DebugToken", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d20 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d20, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugToken");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_DebugToken");
             }
         }
         
@@ -364,10 +343,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Dispose", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d21 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
                 // The parameterless public Dispose and the non-public Dispose(bool) are detoured
                 // separately; replacing one leaves the other running the real code.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d21, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose");
             }
         }
         
@@ -379,10 +357,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Dispose", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, bool> d22 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value) ;
                 // The bool argument type is the only thing that separates this from the public
                 // Dispose overload.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d22, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose", typeof(bool));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Dispose", typeof(bool));
             }
         }
         
@@ -394,8 +371,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("EndToken", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d23 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d23, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "EndToken");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "EndToken");
             }
         }
         
@@ -407,8 +383,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_ErrorSink", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d24 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d24, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_ErrorSink");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_ErrorSink");
             }
         }
         
@@ -420,8 +395,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_ErrorSink", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d25 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d25, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
             }
         }
         
@@ -433,8 +407,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FillBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d26 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d26, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string));
             }
         }
         
@@ -446,8 +419,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FillBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation> d27 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d27, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
             }
         }
         
@@ -459,8 +431,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FinishWord", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d28 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d28, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FinishWord");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "FinishWord");
             }
         }
         
@@ -472,8 +443,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("GrowBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d29 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d29, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "GrowBuffer", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "GrowBuffer", typeof(int));
             }
         }
         
@@ -487,10 +457,9 @@ namespace CymeDex.Yaml.Moles
             {
                 // Static members take no instance, so the delegate is stored as given with no
                 // UnCurry step.
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::System.Char, global::System.Boolean> d30 = value ;
                 // Static detours name no instance and so apply to every caller of IsBogusCharacter
                 // while set.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(d30, typeof(global::CymeDex.Yaml.Scanner), "IsBogusCharacter", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(value, typeof(global::CymeDex.Yaml.Scanner), "IsBogusCharacter", typeof(char));
             }
         }
         
@@ -502,8 +471,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("IsBreak", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::System.Char, global::System.Boolean> d31 = value ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(d31, typeof(global::CymeDex.Yaml.Scanner), "IsBreak", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(value, typeof(global::CymeDex.Yaml.Scanner), "IsBreak", typeof(char));
             }
         }
         
@@ -515,8 +483,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("IsSpaceOrTab", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::System.Char, global::System.Boolean> d32 = value ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(d32, typeof(global::CymeDex.Yaml.Scanner), "IsSpaceOrTab", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(value, typeof(global::CymeDex.Yaml.Scanner), "IsSpaceOrTab", typeof(char));
             }
         }
         
@@ -528,8 +495,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("IsWhiteSpace", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Static | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::System.Char, global::System.Boolean> d33 = value ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(d33, typeof(global::CymeDex.Yaml.Scanner), "IsWhiteSpace", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicStatic(value, typeof(global::CymeDex.Yaml.Scanner), "IsWhiteSpace", typeof(char));
             }
         }
         
@@ -541,8 +507,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_LineStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d34 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d34, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_LineStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_LineStart");
             }
         }
         
@@ -554,10 +519,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Match", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d35 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value) ;
                 // Match(char) and Match(string) share a name, so the char parameter type is what
                 // selects this one.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d35, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(char));
             }
         }
         
@@ -569,8 +533,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Match", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d36 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d36, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Match", typeof(string));
             }
         }
         
@@ -582,8 +545,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_Offset", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d37 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d37, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Offset");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Offset");
             }
         }
         
@@ -595,8 +557,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("OnLineStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d38 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d38, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "OnLineStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "OnLineStart");
             }
         }
         
@@ -608,8 +569,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_Path", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d39 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d39, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Path");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_Path");
             }
         }
         
@@ -621,8 +581,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Peek", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d40 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d40, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek");
             }
         }
         
@@ -634,10 +593,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Peek", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d41 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value) ;
                 // Peek() and Peek(int) are detoured independently; replacing one does not change
                 // the other.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d41, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Peek", typeof(int));
             }
         }
         
@@ -649,8 +607,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("PeekLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d42 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d42, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekLine");
             }
         }
         
@@ -662,8 +619,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("PeekString", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, string> d43 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d43, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekString", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "PeekString", typeof(int));
             }
         }
         
@@ -675,8 +631,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_PreviousChar", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d44 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d44, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_PreviousChar");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_PreviousChar");
             }
         }
         
@@ -688,8 +643,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d45 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d45, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read");
             }
         }
         
@@ -701,10 +655,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d46 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value) ;
                 // Read has three overloads (none, char, string), each needing its own detour with
                 // its own parameter types.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d46, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(char));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, char, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(char));
             }
         }
         
@@ -716,8 +669,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d47 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d47, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadLine");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadLine");
             }
         }
         
@@ -729,8 +681,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadMore", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d48 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d48, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore");
             }
         }
         
@@ -742,10 +693,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadMore", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d49 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value) ;
                 // ReadMore() and ReadMore(int) differ in return type too: one returns nothing,
                 // this one returns a char.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d49, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int, char>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadMore", typeof(int));
             }
         }
         
@@ -757,8 +707,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d50 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d50, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSource");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSource");
             }
         }
         
@@ -770,8 +719,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSpaces", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d51 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d51, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpaces");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpaces");
             }
         }
         
@@ -783,8 +731,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d52 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d52, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "ReadSpacesAndTabs");
             }
         }
         
@@ -796,8 +743,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d53 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d53, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, bool>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Read", typeof(string));
             }
         }
         
@@ -809,8 +755,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Reset", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d54 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d54, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Reset");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Reset");
             }
         }
         
@@ -822,8 +767,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SetSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource> d55 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d55, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
             }
         }
         
@@ -835,10 +779,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SetSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d56 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
                 // SetSource has a ScriptSource overload and a string overload; each must be
                 // detoured on its own.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d56, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SetSource", typeof(string));
             }
         }
         
@@ -850,8 +793,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipEOL", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d57 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d57, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipEOL");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipEOL");
             }
         }
         
@@ -863,8 +805,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Skip", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d58 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d58, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Skip", typeof(int));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "Skip", typeof(int));
             }
         }
         
@@ -876,8 +817,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipSpaces", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d59 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d59, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpaces");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpaces");
             }
         }
         
@@ -889,8 +829,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d60 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d60, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpacesAndTabs");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "SkipSpacesAndTabs");
             }
         }
         
@@ -902,8 +841,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_SourceUnit", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d61 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d61, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_SourceUnit");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_SourceUnit");
             }
         }
         
@@ -915,10 +853,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_SourceUnit", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d62 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value) ;
                 // The setter is detoured apart from the getter, so replacing only the getter still
                 // lets the real setter store a value.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d62, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
             }
         }
         
@@ -930,8 +867,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenEnd", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d63 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d63, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenEnd");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenEnd");
             }
         }
         
@@ -943,8 +879,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("TokenError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d64 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d64, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "TokenError", typeof(string), typeof(object[]));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string, object[]>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "TokenError", typeof(string), typeof(object[]));
             }
         }
         
@@ -956,8 +891,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenLength", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d65 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d65, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenLength");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, int>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenLength");
             }
         }
         
@@ -969,8 +903,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenSpan", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan> d66 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d66, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenSpan");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenSpan");
             }
         }
         
@@ -982,8 +915,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d67 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d67, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenStart");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenStart");
             }
         }
         
@@ -995,8 +927,7 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenText", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d68 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d68, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenText");
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "get_TokenText");
             }
         }
         
@@ -1008,10 +939,9 @@ namespace CymeDex.Yaml.Moles
             [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_TokenText", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
             set
             {
-                Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d69 = Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value) ;
                 // The string type marks this as the set_TokenText accessor for the TokenText
                 // property.
-                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d69, typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_TokenText", typeof(string));
+                Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(Microsoft.Moles.Framework.MolesExtensions.UnCurry<global::CymeDex.Yaml.Scanner, string>(value), typeof(global::CymeDex.Yaml.Scanner), base.Instance, "set_TokenText", typeof(string));
             }
         }
         
@@ -1030,11 +960,10 @@ namespace CymeDex.Yaml.Moles
                 {
                     // These delegates already take the scanner as their first argument, so no
                     // UnCurry step is needed.
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Severity, string, object[]> d1 = value;
                     // A null instance applies the detour to every Scanner, including ones created
                     // after this is set; an instance mole set for one scanner is separate from
                     // this one.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d1, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(Microsoft.Scripting.Severity), typeof(string), typeof(object[]));
                 }
             }
             
@@ -1046,8 +975,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation, string, object[]> d2 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d2, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(Microsoft.Scripting.SourceLocation), typeof(string), typeof(object[]));
                 }
             }
             
@@ -1059,10 +987,9 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d3 = value;
                     // The parameter types must match the two-argument AddError overload exactly,
                     // or another overload would be replaced.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d3, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(string), typeof(object[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(string), typeof(object[]));
                 }
             }
             
@@ -1074,8 +1001,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AddError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceSpan, Microsoft.Scripting.Severity, object[]> d4 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d4, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AddError", typeof(string), typeof(Microsoft.Scripting.SourceSpan), typeof(Microsoft.Scripting.Severity), typeof(object[]));
                 }
             }
             
@@ -1087,8 +1013,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Advance", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d5 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d5, typeof(global::CymeDex.Yaml.Scanner), null, "Advance");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Advance");
                 }
             }
             
@@ -1100,8 +1025,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d6 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d6, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceBuffer", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceBuffer", typeof(int));
                 }
             }
             
@@ -1113,8 +1037,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceOver", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[], int> d7 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d7, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceOver", typeof(char[]), typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceOver", typeof(char[]), typeof(int));
                 }
             }
             
@@ -1126,8 +1049,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("AdvanceTo", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, char[]> d8 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d8, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceTo", typeof(char[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "AdvanceTo", typeof(char[]));
                 }
             }
             
@@ -1139,8 +1061,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_AtEndOfLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, bool> d9 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d9, typeof(global::CymeDex.Yaml.Scanner), null, "get_AtEndOfLine");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_AtEndOfLine");
                 }
             }
             
@@ -1152,8 +1073,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Back", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d10 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d10, typeof(global::CymeDex.Yaml.Scanner), null, "Back");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Back");
                 }
             }
             
@@ -1165,8 +1085,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BackOverSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d11 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d11, typeof(global::CymeDex.Yaml.Scanner), null, "BackOverSpacesAndTabs");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "BackOverSpacesAndTabs");
                 }
             }
             
@@ -1178,8 +1097,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BackOverSpacesOnly", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d12 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d12, typeof(global::CymeDex.Yaml.Scanner), null, "BackOverSpacesOnly");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "BackOverSpacesOnly");
                 }
             }
             
@@ -1191,8 +1109,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Backup", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d13 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d13, typeof(global::CymeDex.Yaml.Scanner), null, "Backup", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Backup", typeof(int));
                 }
             }
             
@@ -1204,8 +1121,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BeginLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d14 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d14, typeof(global::CymeDex.Yaml.Scanner), null, "BeginLine");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "BeginLine");
                 }
             }
             
@@ -1217,8 +1133,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("BeginScan", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d15 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d15, typeof(global::CymeDex.Yaml.Scanner), null, "BeginScan");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "BeginScan");
                 }
             }
             
@@ -1230,8 +1145,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("CheckLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d16 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d16, typeof(global::CymeDex.Yaml.Scanner), null, "CheckLine");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "CheckLine");
                 }
             }
             
@@ -1243,8 +1157,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_CurrentIndent", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, short> d17 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d17, typeof(global::CymeDex.Yaml.Scanner), null, "get_CurrentIndent");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_CurrentIndent");
                 }
             }
             
@@ -1256,8 +1169,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_CurrentLocation", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d18 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d18, typeof(global::CymeDex.Yaml.Scanner), null, "get_CurrentLocation");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_CurrentLocation");
                 }
             }
             
@@ -1269,8 +1181,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_DebugLookahead", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d19 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d19, typeof(global::CymeDex.Yaml.Scanner), null, "get_DebugLookahead");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_DebugLookahead");
                 }
             }
             
@@ -1282,8 +1193,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_DebugToken", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d20 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d20, typeof(global::CymeDex.Yaml.Scanner), null, "get_DebugToken");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_DebugToken");
                 }
             }
             
@@ -1295,8 +1205,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Dispose", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d21 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d21, typeof(global::CymeDex.Yaml.Scanner), null, "Dispose");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Dispose");
                 }
             }
             
@@ -1308,10 +1217,9 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Dispose", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, bool> d22 = value;
                     // The bool parameter keeps this apart from the public Dispose detour set just
                     // above.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d22, typeof(global::CymeDex.Yaml.Scanner), null, "Dispose", typeof(bool));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Dispose", typeof(bool));
                 }
             }
             
@@ -1323,8 +1231,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("EndToken", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d23 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d23, typeof(global::CymeDex.Yaml.Scanner), null, "EndToken");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "EndToken");
                 }
             }
             
@@ -1336,8 +1243,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_ErrorSink", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d24 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d24, typeof(global::CymeDex.Yaml.Scanner), null, "get_ErrorSink");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_ErrorSink");
                 }
             }
             
@@ -1349,8 +1255,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_ErrorSink", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.ErrorSink> d25 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d25, typeof(global::CymeDex.Yaml.Scanner), null, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "set_ErrorSink", typeof(Microsoft.Scripting.ErrorSink));
                 }
             }
             
@@ -1362,8 +1267,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FillBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d26 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d26, typeof(global::CymeDex.Yaml.Scanner), null, "FillBuffer", typeof(string));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "FillBuffer", typeof(string));
                 }
             }
             
@@ -1375,8 +1279,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FillBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, Microsoft.Scripting.SourceLocation> d27 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d27, typeof(global::CymeDex.Yaml.Scanner), null, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "FillBuffer", typeof(string), typeof(Microsoft.Scripting.SourceLocation));
                 }
             }
             
@@ -1388,8 +1291,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("FinishWord", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d28 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d28, typeof(global::CymeDex.Yaml.Scanner), null, "FinishWord");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "FinishWord");
                 }
             }
             
@@ -1401,8 +1303,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("GrowBuffer", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d29 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d29, typeof(global::CymeDex.Yaml.Scanner), null, "GrowBuffer", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "GrowBuffer", typeof(int));
                 }
             }
             
@@ -1414,8 +1315,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_LineStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d30 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d30, typeof(global::CymeDex.Yaml.Scanner), null, "get_LineStart");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_LineStart");
                 }
             }
             
@@ -1427,9 +1327,8 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Match", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d31 = value;
                     // The char type selects Match(char); Match(string) is set on its own.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d31, typeof(global::CymeDex.Yaml.Scanner), null, "Match", typeof(char));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Match", typeof(char));
                 }
             }
             
@@ -1441,8 +1340,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Match", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d32 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d32, typeof(global::CymeDex.Yaml.Scanner), null, "Match", typeof(string));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Match", typeof(string));
                 }
             }
             
@@ -1454,8 +1352,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_Offset", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d33 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d33, typeof(global::CymeDex.Yaml.Scanner), null, "get_Offset");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_Offset");
                 }
             }
             
@@ -1467,8 +1364,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("OnLineStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d34 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d34, typeof(global::CymeDex.Yaml.Scanner), null, "OnLineStart");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "OnLineStart");
                 }
             }
             
@@ -1480,8 +1376,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_Path", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d35 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d35, typeof(global::CymeDex.Yaml.Scanner), null, "get_Path");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_Path");
                 }
             }
             
@@ -1493,8 +1388,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Peek", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d36 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d36, typeof(global::CymeDex.Yaml.Scanner), null, "Peek");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Peek");
                 }
             }
             
@@ -1506,8 +1400,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Peek", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d37 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d37, typeof(global::CymeDex.Yaml.Scanner), null, "Peek", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Peek", typeof(int));
                 }
             }
             
@@ -1519,8 +1412,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("PeekLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d38 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d38, typeof(global::CymeDex.Yaml.Scanner), null, "PeekLine");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "PeekLine");
                 }
             }
             
@@ -1532,8 +1424,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("PeekString", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, string> d39 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d39, typeof(global::CymeDex.Yaml.Scanner), null, "PeekString", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "PeekString", typeof(int));
                 }
             }
             
@@ -1545,8 +1436,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_PreviousChar", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d40 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d40, typeof(global::CymeDex.Yaml.Scanner), null, "get_PreviousChar");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_PreviousChar");
                 }
             }
             
@@ -1558,8 +1448,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char> d41 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d41, typeof(global::CymeDex.Yaml.Scanner), null, "Read");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Read");
                 }
             }
             
@@ -1571,10 +1460,9 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, char, bool> d42 = value;
                     // The char type selects Read(char), which returns bool, as opposed to Read(),
                     // which returns a char.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d42, typeof(global::CymeDex.Yaml.Scanner), null, "Read", typeof(char));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Read", typeof(char));
                 }
             }
             
@@ -1586,8 +1474,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadLine", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d43 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d43, typeof(global::CymeDex.Yaml.Scanner), null, "ReadLine");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadLine");
                 }
             }
             
@@ -1599,8 +1486,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadMore", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d44 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d44, typeof(global::CymeDex.Yaml.Scanner), null, "ReadMore");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadMore");
                 }
             }
             
@@ -1612,8 +1498,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadMore", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int, char> d45 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d45, typeof(global::CymeDex.Yaml.Scanner), null, "ReadMore", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadMore", typeof(int));
                 }
             }
             
@@ -1625,8 +1510,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d46 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d46, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSource");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSource");
                 }
             }
             
@@ -1638,8 +1522,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSpaces", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d47 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d47, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSpaces");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSpaces");
                 }
             }
             
@@ -1651,8 +1534,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("ReadSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d48 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d48, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSpacesAndTabs");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "ReadSpacesAndTabs");
                 }
             }
             
@@ -1664,10 +1546,9 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Read", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string, bool> d49 = value;
                     // The string type selects Read(string); Read() and Read(char) keep running
                     // unless set too.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d49, typeof(global::CymeDex.Yaml.Scanner), null, "Read", typeof(string));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Read", typeof(string));
                 }
             }
             
@@ -1679,8 +1560,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Reset", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d50 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d50, typeof(global::CymeDex.Yaml.Scanner), null, "Reset");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Reset");
                 }
             }
             
@@ -1692,8 +1572,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SetSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.Hosting.ScriptSource> d51 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d51, typeof(global::CymeDex.Yaml.Scanner), null, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "SetSource", typeof(Microsoft.Scripting.Hosting.ScriptSource));
                 }
             }
             
@@ -1705,8 +1584,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SetSource", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d52 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d52, typeof(global::CymeDex.Yaml.Scanner), null, "SetSource", typeof(string));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "SetSource", typeof(string));
                 }
             }
             
@@ -1718,8 +1596,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipEOL", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner> d53 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d53, typeof(global::CymeDex.Yaml.Scanner), null, "SkipEOL");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "SkipEOL");
                 }
             }
             
@@ -1731,8 +1608,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("Skip", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, int> d54 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d54, typeof(global::CymeDex.Yaml.Scanner), null, "Skip", typeof(int));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "Skip", typeof(int));
                 }
             }
             
@@ -1744,8 +1620,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipSpaces", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d55 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d55, typeof(global::CymeDex.Yaml.Scanner), null, "SkipSpaces");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "SkipSpaces");
                 }
             }
             
@@ -1757,8 +1632,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("SkipSpacesAndTabs", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d56 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d56, typeof(global::CymeDex.Yaml.Scanner), null, "SkipSpacesAndTabs");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "SkipSpacesAndTabs");
                 }
             }
             
@@ -1770,8 +1644,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_SourceUnit", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d57 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d57, typeof(global::CymeDex.Yaml.Scanner), null, "get_SourceUnit");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_SourceUnit");
                 }
             }
             
@@ -1783,10 +1656,9 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_SourceUnit", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceUnit> d58 = value;
                     // Getter and setter of SourceUnit are detoured separately for all instances,
                     // just as on a single instance.
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d58, typeof(global::CymeDex.Yaml.Scanner), null, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "set_SourceUnit", typeof(Microsoft.Scripting.SourceUnit));
                 }
             }
             
@@ -1798,8 +1670,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenEnd", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d59 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d59, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenEnd");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenEnd");
                 }
             }
             
@@ -1811,8 +1682,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("TokenError", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string, object[]> d60 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d60, typeof(global::CymeDex.Yaml.Scanner), null, "TokenError", typeof(string), typeof(object[]));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "TokenError", typeof(string), typeof(object[]));
                 }
             }
             
@@ -1824,8 +1694,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenLength", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.NonPublic)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, int> d61 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(d61, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenLength");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMoleNonPublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenLength");
                 }
             }
             
@@ -1837,8 +1706,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenSpan", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceSpan> d62 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d62, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenSpan");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenSpan");
                 }
             }
             
@@ -1850,8 +1718,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenStart", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, Microsoft.Scripting.SourceLocation> d63 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d63, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenStart");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenStart");
                 }
             }
             
@@ -1863,8 +1730,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("get_TokenText", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Func<global::CymeDex.Yaml.Scanner, string> d64 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d64, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenText");
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "get_TokenText");
                 }
             }
             
@@ -1876,8 +1742,7 @@ namespace CymeDex.Yaml.Moles
                 [Microsoft.Moles.Framework.Moles.MoleMethodAttribute("set_TokenText", Microsoft.Moles.Framework.Moles.MoleBindingFlags.Instance | Microsoft.Moles.Framework.Moles.MoleBindingFlags.Public)]
                 set
                 {
-                    Microsoft.Moles.Framework.MolesDelegates.Action<global::CymeDex.Yaml.Scanner, string> d65 = value;
-                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(d65, typeof(global::CymeDex.Yaml.Scanner), null, "set_TokenText", typeof(string));
+                    Microsoft.Moles.Framework.Moles.MoleRuntime.SetMolePublicInstance(value, typeof(global::CymeDex.Yaml.Scanner), null, "set_TokenText", typeof(string));
                 }
             }
         }
