@@ -276,9 +276,7 @@ namespace CymeDex.Yaml.Moles {
             set {
                 // No @this wrapper is built here, because the static signature already matches
                 // Func<string, bool>.
-                MolesDelegates.Func<string, bool> molevalue;
-                molevalue = value;
-                MoleRuntime.SetMoleNonPublicStatic(molevalue, typeof(YamlParser), "IsValidTagHandle", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicStatic(value, typeof(YamlParser), "IsValidTagHandle", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -988,11 +986,9 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, Microsoft.Scripting.Severity, string, Microsoft.Scripting.SourceSpan, bool> AddErrorSeverityStringSourceSpan {
                 [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, Microsoft.Scripting.Severity, string, Microsoft.Scripting.SourceSpan, bool> molevalue;
-                    molevalue = (@this, severity, message, span) => value(@this, severity, message, span);
                     // A null instance makes this detour cover all instances rather than one bound
                     // object.
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "AddError", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "AddError", new System.Type[] {
                                 typeof(Microsoft.Scripting.Severity),
                                 typeof(string),
                                 typeof(Microsoft.Scripting.SourceSpan)});
@@ -1002,9 +998,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, string, bool> AddErrorString {
                 [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, string, bool> molevalue;
-                    molevalue = (@this, message) => value(@this, message);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "AddError", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "AddError", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1012,9 +1006,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, string, Microsoft.Scripting.SourceSpan, bool> AddErrorStringSourceSpan {
                 [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, string, Microsoft.Scripting.SourceSpan, bool> molevalue;
-                    molevalue = (@this, message, span) => value(@this, message, span);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "AddError", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "AddError", new System.Type[] {
                                 typeof(string),
                                 typeof(Microsoft.Scripting.SourceSpan)});
                 }
@@ -1023,9 +1015,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, string, string, string> AddShortcutToCacheStringString {
                 [MoleMethodAttribute("AddShortcutToCache", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, string, string, string> molevalue;
-                    molevalue = (@this, handle, prefix) => value(@this, handle, prefix);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "AddShortcutToCache", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "AddShortcutToCache", new System.Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -1077,9 +1067,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, bool> DisposeBoolean {
                 [MoleMethodAttribute("Dispose", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, bool> molevalue;
-                    molevalue = (@this, disposing) => value(@this, disposing);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "Dispose", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "Dispose", new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1101,9 +1089,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, Microsoft.Scripting.ErrorSink> ErrorSinkSetErrorSink {
                 [MoleMethodAttribute("set_ErrorSink", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, Microsoft.Scripting.ErrorSink> molevalue;
-                    molevalue = (@this, newSink) => value(@this, newSink);
-                    MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), null, "set_ErrorSink", new System.Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlParser), null, "set_ErrorSink", new System.Type[] {
                                 typeof(Microsoft.Scripting.ErrorSink)});
                 }
             }
@@ -1118,9 +1104,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, string, bool> InternalErrorString {
                 [MoleMethodAttribute("InternalError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, string, bool> molevalue;
-                    molevalue = (@this, msg) => value(@this, msg);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "InternalError", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "InternalError", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1128,9 +1112,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> IssueWarningString {
                 [MoleMethodAttribute("IssueWarning", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, msg) => value(@this, msg);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "IssueWarning", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "IssueWarning", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1138,9 +1120,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, Token, bool> MatchRawTokenToken {
                 [MoleMethodAttribute("MatchRawToken", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                    molevalue = (@this, expected) => value(@this, expected);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "MatchRawToken", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "MatchRawToken", new System.Type[] {
                                 typeof(Token)});
                 }
             }
@@ -1148,9 +1128,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, Token, bool> MatchTokenToken {
                 [MoleMethodAttribute("MatchToken", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                    molevalue = (@this, expected) => value(@this, expected);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "MatchToken", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "MatchToken", new System.Type[] {
                                 typeof(Token)});
                 }
             }
@@ -1179,9 +1157,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> NormalizedNewLineSetString {
                 [MoleMethodAttribute("set_NormalizedNewLine", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, newLine) => value(@this, newLine);
-                    MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), null, "set_NormalizedNewLine", new System.Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlParser), null, "set_NormalizedNewLine", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1189,9 +1165,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> OnAnchorString {
                 [MoleMethodAttribute("OnAnchor", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, name) => value(@this, name);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "OnAnchor", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "OnAnchor", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1199,9 +1173,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> OnDirectiveString {
                 [MoleMethodAttribute("OnDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, directiveText) => value(@this, directiveText);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "OnDirective", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "OnDirective", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1216,9 +1188,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string, string> OnTagDirectiveStringString {
                 [MoleMethodAttribute("OnTagDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string, string> molevalue;
-                    molevalue = (@this, handleDirective, prefixDirective) => value(@this, handleDirective, prefixDirective);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "OnTagDirective", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "OnTagDirective", new System.Type[] {
                                 typeof(string),
                                 typeof(string)});
                 }
@@ -1227,9 +1197,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> OnYamlDirectiveString {
                 [MoleMethodAttribute("OnYamlDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, versionDirective) => value(@this, versionDirective);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "OnYamlDirective", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "OnYamlDirective", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1537,9 +1505,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, Token, bool> ParseFlowScalarToken {
                 [MoleMethodAttribute("ParseFlowScalar", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                    molevalue = (@this, firstToken) => value(@this, firstToken);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "ParseFlowScalar", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "ParseFlowScalar", new System.Type[] {
                                 typeof(Token)});
                 }
             }
@@ -1658,9 +1624,7 @@ namespace CymeDex.Yaml.Moles {
                 // Generic type arguments, kept apart from the parameter-type array passed last.
                 System.Type[] argTypes = new System.Type[1];
                 argTypes[0] = typeof(T);
-                MolesDelegates.Action<YamlParser, T> molevalue;
-                molevalue = (@this, data) => mole(@this, data);
-                MoleRuntime.SetGenericMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "ScalarAppend", argTypes, new System.Type[] {
+                MoleRuntime.SetGenericMoleNonPublicInstance(mole, typeof(YamlParser), null, "ScalarAppend", argTypes, new System.Type[] {
                             typeof(T)});
             }
             
@@ -1681,9 +1645,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, Sink> SetSinkSink {
                 [MoleMethodAttribute("SetSink", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, Sink> molevalue;
-                    molevalue = (@this, sink) => value(@this, sink);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "SetSink", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "SetSink", new System.Type[] {
                                 typeof(Sink)});
                 }
             }
@@ -1691,9 +1653,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, Microsoft.Scripting.Hosting.ScriptSource> SetSourceScriptSource {
                 [MoleMethodAttribute("SetSource", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, Microsoft.Scripting.Hosting.ScriptSource> molevalue;
-                    molevalue = (@this, source) => value(@this, source);
-                    MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), null, "SetSource", new System.Type[] {
+                    MoleRuntime.SetMolePublicInstance(value, typeof(YamlParser), null, "SetSource", new System.Type[] {
                                 typeof(Microsoft.Scripting.Hosting.ScriptSource)});
                 }
             }
@@ -1701,9 +1661,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Func<YamlParser, string, string> ShortcutToTagString {
                 [MoleMethodAttribute("ShortcutToTag", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Func<YamlParser, string, string> molevalue;
-                    molevalue = (@this, shortcutName) => value(@this, shortcutName);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "ShortcutToTag", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "ShortcutToTag", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1739,9 +1697,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> ValidateTagString {
                 [MoleMethodAttribute("ValidateTag", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, tag) => value(@this, tag);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "ValidateTag", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "ValidateTag", new System.Type[] {
                                 typeof(string)});
                 }
             }
@@ -1760,9 +1716,7 @@ namespace CymeDex.Yaml.Moles {
             public static MolesDelegates.Action<YamlParser, string> YamlVersionSetString {
                 [MoleMethodAttribute("set_YamlVersion", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
                 set {
-                    MolesDelegates.Action<YamlParser, string> molevalue;
-                    molevalue = (@this, versionDirective) => value(@this, versionDirective);
-                    MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), null, "set_YamlVersion", new System.Type[] {
+                    MoleRuntime.SetMoleNonPublicInstance(value, typeof(YamlParser), null, "set_YamlVersion", new System.Type[] {
                                 typeof(string)});
                 }
             }

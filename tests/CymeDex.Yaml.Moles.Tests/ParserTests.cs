@@ -126,6 +126,19 @@ namespace CymeDex.Yaml.Tests {
     }
 
     [Fact]
+    public void AllInstancesParserMoleHoldsUntilSetToNull() {
+      var anchors = new List<string>();
+      MYamlParser.AllInstances.OnAnchorString = (parser, anchor) => anchors.Add(anchor);
+      try {
+        Single("&a x");
+      } finally {
+        MYamlParser.AllInstances.OnAnchorString = null;
+      }
+      Assert.Equal("x", Single("&b x"));
+      Assert.Equal(new[] { "a" }, anchors);
+    }
+
+    [Fact]
     public void ParserStubSeesTheAnchors() {
       var anchors = new List<string>();
       var parser = new SYamlParser(new TaggedObjectSink()) { CallBase = true, OnAnchorString = anchor => anchors.Add(anchor) };
