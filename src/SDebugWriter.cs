@@ -279,14 +279,13 @@ namespace CymeDex.Yaml.Moles
 
             // This is reached only with no delegate and CallBase false. What happens then, whether
             // nothing or an exception, is decided by the behavior, not by this class.
-            var behavior = this.InstanceBehavior;
 
 
 
 
             // The behavior is given the stub instance so it can decide per instance. Close returns
             // nothing, so only VoidResult is asked.
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
 
         /// <inheritdoc/>
@@ -307,13 +306,12 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
 
             // With no delegate and no CallBase, the returned ObjRef comes entirely from the
             // behavior.
-            return behavior.Result<SDebugWriter, global::System.Runtime.Remoting.ObjRef>(this);
+            return this.InstanceBehavior.Result<SDebugWriter, global::System.Runtime.Remoting.ObjRef>(this);
         }
 
         /// <inheritdoc/>
@@ -340,12 +338,11 @@ namespace CymeDex.Yaml.Moles
 
             // Without a delegate or CallBase, disposal does nothing of its own. Any effect comes
             // from the behavior.
-            var behavior = this.InstanceBehavior;
 
 
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
 
         /// <inheritdoc/>
@@ -368,11 +365,10 @@ namespace CymeDex.Yaml.Moles
                 else if (this.CallBase) result = base.Encoding;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
 
                     // The behavior is asked for a value of type Encoding for this instance. It
                     // must be able to supply one, or the behavior decides how to fail.
-                    result = behavior.Result<SDebugWriter, global::System.Text.Encoding>(this);
+                    result = this.InstanceBehavior.Result<SDebugWriter, global::System.Text.Encoding>(this);
 
 
                 }
@@ -401,13 +397,12 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
 
 
             // With no delegate and CallBase false, Flush is left to the behavior.
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
 
         /// <inheritdoc/>
@@ -427,9 +422,8 @@ namespace CymeDex.Yaml.Moles
                 else if (this.CallBase) result = base.FormatProvider;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
 
-                    result = behavior.Result<SDebugWriter, global::System.IFormatProvider>(this);
+                    result = this.InstanceBehavior.Result<SDebugWriter, global::System.IFormatProvider>(this);
 
 
                 }
@@ -456,13 +450,12 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
 
             // The behavior's result is returned as the lease object. Any value it gives, including
             // null, is passed on unchanged.
-            return behavior.Result<SDebugWriter, object>(this);
+            return this.InstanceBehavior.Result<SDebugWriter, object>(this);
         }
         /// <summary>
         /// Initialize the stub fields
@@ -526,11 +519,10 @@ namespace CymeDex.Yaml.Moles
                 else if (this.CallBase) result = base.NewLine;
                 else
                 {
-                    var behavior = this.InstanceBehavior;
 
                     // This is reached only when attaching failed and CallBase is false. Each read
                     // then asks the behavior again and keeps no value.
-                    result = behavior.Result<SDebugWriter, string>(this);
+                    result = this.InstanceBehavior.Result<SDebugWriter, string>(this);
 
 
                 }
@@ -565,14 +557,13 @@ namespace CymeDex.Yaml.Moles
                 }
 
 
-                var behavior = this.InstanceBehavior;
 
 
 
 
                 // The behavior is told of the write but does not receive the value. Without an
                 // attached backing field, a later read does not see what was written here.
-                behavior.VoidResult<SDebugWriter>(this);
+                this.InstanceBehavior.VoidResult<SDebugWriter>(this);
             }
         }
 
@@ -604,10 +595,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -631,10 +621,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -658,10 +647,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -686,10 +674,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -713,10 +700,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -740,10 +726,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -767,10 +752,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -794,10 +778,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -821,10 +804,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -850,10 +832,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -877,10 +858,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -904,10 +884,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -931,10 +910,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -960,10 +938,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -987,10 +964,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1016,10 +992,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1046,10 +1021,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1076,10 +1050,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1105,10 +1078,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1132,10 +1104,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1159,10 +1130,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1186,10 +1156,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1213,10 +1182,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1240,10 +1208,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1267,10 +1234,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1296,10 +1262,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1323,10 +1288,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1350,10 +1314,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1377,10 +1340,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1404,10 +1366,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1432,10 +1393,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1459,10 +1419,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1487,10 +1446,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1514,10 +1472,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
         /// <inheritdoc/>
         /// <remarks>
@@ -1543,10 +1500,9 @@ namespace CymeDex.Yaml.Moles
             }
 
 
-            var behavior = this.InstanceBehavior;
 
 
-            behavior.VoidResult<SDebugWriter>(this);
+            this.InstanceBehavior.VoidResult<SDebugWriter>(this);
         }
     }
 }

@@ -106,10 +106,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                // Casting to IBehaved reads the public InstanceBehavior property, which applies
-                // the global fallback when no behavior was set on this instance.
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                return behaviorValue.Result<SEmitter, System.Action<object>>(this);
+                // The public InstanceBehavior property applies the global fallback when no
+                // behavior was set on this instance.
+                return this.InstanceBehavior.Result<SEmitter, System.Action<object>>(this);
             }
         }
 

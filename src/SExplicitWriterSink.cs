@@ -114,10 +114,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // For void members the behavior can only act, for example throw, since there is no
                 // value to return.
-                behaviorValue.VoidResult<SExplicitWriterSink>(this);
+                this.InstanceBehavior.VoidResult<SExplicitWriterSink>(this);
                 return;
             }
         }
@@ -136,10 +135,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The value a test sees here comes from the behavior, not from any real scalar
                 // handling, unless CallBase is true.
-                return behaviorValue.Result<SExplicitWriterSink, object>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, object>(this);
             }
         }
         
@@ -163,8 +161,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SExplicitWriterSink>(this);
+                this.InstanceBehavior.VoidResult<SExplicitWriterSink>(this);
                 return;
             }
         }
@@ -183,10 +180,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // Without a delegate or CallBase, whether the object is treated as begun depends
                 // entirely on the behavior's default for bool.
-                return behaviorValue.Result<SExplicitWriterSink, bool>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, bool>(this);
             }
         }
         
@@ -203,10 +199,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The returned sink is whatever the behavior produces; callers that write into it
                 // receive no real nested sink unless CallBase is set.
-                return behaviorValue.Result<SExplicitWriterSink, CymeDex.Yaml.Sink>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, CymeDex.Yaml.Sink>(this);
             }
         }
         
@@ -224,10 +219,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // EndCollection's result falls back to the behavior in the same way as the other
                 // object-returning members.
-                return behaviorValue.Result<SExplicitWriterSink, object>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, object>(this);
             }
         }
         
@@ -246,8 +240,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SExplicitWriterSink>(this);
+                this.InstanceBehavior.VoidResult<SExplicitWriterSink>(this);
                 return;
             }
         }
@@ -266,10 +259,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // Alias handling follows the same three-step order: delegate, then base when
                 // CallBase is true, then the behavior.
-                return behaviorValue.Result<SExplicitWriterSink, object>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, object>(this);
             }
         }
         
@@ -286,10 +278,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // As with BeginSeq, the map sink comes from the behavior when neither a delegate
                 // nor CallBase applies.
-                return behaviorValue.Result<SExplicitWriterSink, CymeDex.Yaml.Sink>(this);
+                return this.InstanceBehavior.Result<SExplicitWriterSink, CymeDex.Yaml.Sink>(this);
             }
         }
 

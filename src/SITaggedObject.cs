@@ -45,8 +45,7 @@ namespace CymeDex.Yaml.Moles
                 }
                 // The behavior is read through IBehaved, which StubBase provides, so this stub
                 // shares the same instance-or-global fallback as the class stubs.
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                return behaviorValue.Result<SITaggedObject, string>(this);
+                return this.InstanceBehavior.Result<SITaggedObject, string>(this);
             }
         }
         
@@ -60,10 +59,9 @@ namespace CymeDex.Yaml.Moles
                 {
                     return func();
                 }
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // An unset Kind is produced by the behavior, so tests that branch on Kind should
                 // set KindGet explicitly.
-                return behaviorValue.Result<SITaggedObject, CymeDex.Yaml.Kind>(this);
+                return this.InstanceBehavior.Result<SITaggedObject, CymeDex.Yaml.Kind>(this);
             }
         }
         
@@ -88,8 +86,7 @@ namespace CymeDex.Yaml.Moles
                     result = func();
                 } else
                 {
-                    Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                    result = behaviorValue.Result<SITaggedObject, object>(this);
+                    result = this.InstanceBehavior.Result<SITaggedObject, object>(this);
                 }
                 return result;
             }
@@ -108,8 +105,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SITaggedObject>(this);
+                this.InstanceBehavior.VoidResult<SITaggedObject>(this);
                 return;
             }
         }
@@ -126,10 +122,9 @@ namespace CymeDex.Yaml.Moles
                 result = func();
             } else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // Enumeration with no delegate yields whatever enumerator the behavior returns,
                 // which need not agree with Count.
-                result = behaviorValue.Result<SITaggedObject, System.Collections.IEnumerator>(this);
+                result = this.InstanceBehavior.Result<SITaggedObject, System.Collections.IEnumerator>(this);
             }
             return result;
         }
@@ -146,10 +141,9 @@ namespace CymeDex.Yaml.Moles
                     result = func();
                 } else
                 {
-                    Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                     // Count and GetEnumerator are set independently, so a test has to keep them
                     // consistent itself.
-                    result = behaviorValue.Result<SITaggedObject, int>(this);
+                    result = this.InstanceBehavior.Result<SITaggedObject, int>(this);
                 }
                 return result;
             }
@@ -165,8 +159,7 @@ namespace CymeDex.Yaml.Moles
                 {
                     return func();
                 }
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                return behaviorValue.Result<SITaggedObject, bool>(this);
+                return this.InstanceBehavior.Result<SITaggedObject, bool>(this);
             }
         }
     }

@@ -110,10 +110,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The void fallback lets the behavior act, for example throw, but cannot supply a
                 // value.
-                behaviorValue.VoidResult<SPass1Sink>(this);
+                this.InstanceBehavior.VoidResult<SPass1Sink>(this);
                 return;
             }
         }
@@ -132,10 +131,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // With no delegate and CallBase false, the scalar result is the behavior's
                 // default, not a value produced by Pass1Sink.
-                return behaviorValue.Result<SPass1Sink, object>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, object>(this);
             }
         }
         
@@ -153,10 +151,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // Whether an object counts as begun is decided by the behavior's bool default
                 // unless a delegate or CallBase overrides it.
-                return behaviorValue.Result<SPass1Sink, bool>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, bool>(this);
             }
         }
         
@@ -174,10 +171,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // EndCollection falls back to the behavior like the other object-returning
                 // members.
-                return behaviorValue.Result<SPass1Sink, object>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, object>(this);
             }
         }
         
@@ -196,8 +192,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SPass1Sink>(this);
+                this.InstanceBehavior.VoidResult<SPass1Sink>(this);
                 return;
             }
         }
@@ -216,9 +211,8 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // Alias results follow the same order: delegate, then base, then behavior.
-                return behaviorValue.Result<SPass1Sink, object>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, object>(this);
             }
         }
         
@@ -235,10 +229,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The map sink returned here is produced by the behavior; nested writes reach a
                 // real sink only when CallBase is set.
-                return behaviorValue.Result<SPass1Sink, CymeDex.Yaml.Sink>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, CymeDex.Yaml.Sink>(this);
             }
         }
         
@@ -255,10 +248,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // BeginSeq resolves the same way as BeginMap, so both should be configured
                 // together when a test needs real nesting.
-                return behaviorValue.Result<SPass1Sink, CymeDex.Yaml.Sink>(this);
+                return this.InstanceBehavior.Result<SPass1Sink, CymeDex.Yaml.Sink>(this);
             }
         }
 

@@ -103,8 +103,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SScanner>(this);
+                this.InstanceBehavior.VoidResult<SScanner>(this);
                 return;
             }
         }
@@ -124,10 +123,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The default action for the line-start hook comes from the behavior; the real
                 // per-line handling is skipped.
-                behaviorValue.VoidResult<SScanner>(this);
+                this.InstanceBehavior.VoidResult<SScanner>(this);
                 return;
             }
         }

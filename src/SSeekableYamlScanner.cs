@@ -106,10 +106,9 @@ namespace CymeDex.Yaml.Moles
                 }
                 else
                 {
-                    Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                     // With no delegate and CallBase false, the depth comes from the behavior, so
                     // it does not track any pushes.
-                    return behaviorValue.Result<SSeekableYamlScanner, int>(this);
+                    return this.InstanceBehavior.Result<SSeekableYamlScanner, int>(this);
                 }
             }
         }
@@ -131,10 +130,9 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // This fallback records nothing, so a later PopState served by the behavior does
                 // not return this state.
-                behaviorValue.VoidResult<SSeekableYamlScanner>(this);
+                this.InstanceBehavior.VoidResult<SSeekableYamlScanner>(this);
                 return;
             }
         }
@@ -157,8 +155,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SSeekableYamlScanner>(this);
+                this.InstanceBehavior.VoidResult<SSeekableYamlScanner>(this);
                 return;
             }
         }
@@ -178,8 +175,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                behaviorValue.VoidResult<SSeekableYamlScanner>(this);
+                this.InstanceBehavior.VoidResult<SSeekableYamlScanner>(this);
                 return;
             }
         }
@@ -199,8 +195,7 @@ namespace CymeDex.Yaml.Moles
             }
             else
             {
-                Microsoft.Moles.Framework.Behaviors.IBehavior behaviorValue = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-                return behaviorValue.Result<SSeekableYamlScanner, CymeDex.Yaml.AbstractYamlScanner.ScanState>(this);
+                return this.InstanceBehavior.Result<SSeekableYamlScanner, CymeDex.Yaml.AbstractYamlScanner.ScanState>(this);
             }
         }
 

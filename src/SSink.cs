@@ -77,10 +77,9 @@ namespace CymeDex.Yaml.Moles
                 return handler.Invoke(emitter, anchor);
             // This method has no CallBase step: with no delegate, the instance behavior decides
             // the result whatever CallBase says.
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
             // The behavior gets only the stub, not the emitter or anchor, so it cannot vary its
             // result by argument.
-            return behavior_His.Result<SSink, object>(this);
+            return this.InstanceBehavior.Result<SSink, object>(this);
         }
         
         /// <summary>
@@ -105,8 +104,7 @@ namespace CymeDex.Yaml.Moles
             }
             // For a void method the behavior can only do nothing or throw, since there is no value
             // to supply.
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            behavior_His.VoidResult<SSink>(this);
+            this.InstanceBehavior.VoidResult<SSink>(this);
         }
         
         /// <summary>
@@ -118,8 +116,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, string, object> handler = this.AddScalarEmitterString;
             if (handler != null)
                 return handler.Invoke(emitter, value);
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            return behavior_His.Result<SSink, object>(this);
+            return this.InstanceBehavior.Result<SSink, object>(this);
         }
         
         /// <summary>
@@ -132,8 +129,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, Sink> handler = this.BeginMapEmitter;
             if (handler != null)
                 return handler.Invoke(emitter);
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            return behavior_His.Result<SSink, Sink>(this);
+            return this.InstanceBehavior.Result<SSink, Sink>(this);
         }
         
         /// <summary>
@@ -145,8 +141,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, object, bool> handler = this.BeginObjectEmitterObject;
             if (handler != null)
                 return handler.Invoke(emitter, value);
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            return behavior_His.Result<SSink, bool>(this);
+            return this.InstanceBehavior.Result<SSink, bool>(this);
         }
         
         /// <summary>
@@ -157,8 +152,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, Sink> handler = this.BeginSeqEmitter;
             if (handler != null)
                 return handler.Invoke(emitter);
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            return behavior_His.Result<SSink, Sink>(this);
+            return this.InstanceBehavior.Result<SSink, Sink>(this);
         }
         
         /// <summary>
@@ -170,8 +164,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, object> handler = this.EndCollectionEmitter;
             if (handler != null)
                 return handler.Invoke(emitter);
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            return behavior_His.Result<SSink, object>(this);
+            return this.InstanceBehavior.Result<SSink, object>(this);
         }
         
         /// <summary>
@@ -187,8 +180,7 @@ namespace CymeDex.Yaml.Moles
                 handler.Invoke(emitter, value);
                 return;
             }
-            IBehavior behavior_His = ((IBehaved)this).InstanceBehavior;
-            behavior_His.VoidResult<SSink>(this);
+            this.InstanceBehavior.VoidResult<SSink>(this);
         }
         
         /// <summary>

@@ -79,8 +79,7 @@ namespace CymeDex.Yaml.Moles
                 return base.AddAlias(emitter, anchor);
             // Reached only with no delegate and CallBase false; the behavior sees the stub but not
             // the emitter or anchor.
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, object>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, object>(this);
         }
         
         /// <summary>
@@ -102,8 +101,7 @@ namespace CymeDex.Yaml.Moles
                 return;
             }
             // For a void method the behavior can only do nothing or throw.
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            behavior.VoidResult<STaggedObjectSink>(this);
+            this.InstanceBehavior.VoidResult<STaggedObjectSink>(this);
         }
         
         /// <summary>
@@ -116,8 +114,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter, value);
             if (this.CallBase == true)
                 return base.AddScalar(emitter, value);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, object>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, object>(this);
         }
         
         /// <summary>
@@ -132,8 +129,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter);
             if (this.CallBase == true)
                 return base.BeginMap(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, Sink>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, Sink>(this);
         }
         
         /// <summary>
@@ -148,8 +144,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter, value);
             if (this.CallBase == true)
                 return base.BeginObject(emitter, value);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, bool>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, bool>(this);
         }
         
         /// <summary>
@@ -162,8 +157,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter);
             if (this.CallBase == true)
                 return base.BeginSeq(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, Sink>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, Sink>(this);
         }
         
         /// <summary>
@@ -177,8 +171,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter);
             if (this.CallBase == true)
                 return base.EndCollection(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<STaggedObjectSink, object>(this);
+            return this.InstanceBehavior.Result<STaggedObjectSink, object>(this);
         }
         
         /// <summary>
@@ -198,8 +191,7 @@ namespace CymeDex.Yaml.Moles
                 base.EndObject(emitter, value);
                 return;
             }
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            behavior.VoidResult<STaggedObjectSink>(this);
+            this.InstanceBehavior.VoidResult<STaggedObjectSink>(this);
         }
         
         /// <summary>

@@ -80,8 +80,7 @@ namespace CymeDex.Yaml.Moles
             // BeginSeq in this class.
             if (this.CallBase == true)
                 return base.AddAlias(emitter, anchor);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, object>(this);
+            return this.InstanceBehavior.Result<SWriterSink, object>(this);
         }
         
         /// <summary>
@@ -100,8 +99,7 @@ namespace CymeDex.Yaml.Moles
                 base.AddComment(emitter, comment);
                 return;
             }
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            behavior.VoidResult<SWriterSink>(this);
+            this.InstanceBehavior.VoidResult<SWriterSink>(this);
         }
         
         /// <summary>
@@ -114,8 +112,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, string, object> stub = this.AddScalarEmitterString;
             if (stub != null)
                 return stub.Invoke(emitter, value);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, object>(this);
+            return this.InstanceBehavior.Result<SWriterSink, object>(this);
         }
         
         /// <summary>
@@ -133,8 +130,7 @@ namespace CymeDex.Yaml.Moles
             }
             // With no delegate the real BeginCollection never runs; the behavior may only do
             // nothing or throw.
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            behavior.VoidResult<SWriterSink>(this);
+            this.InstanceBehavior.VoidResult<SWriterSink>(this);
         }
         
         /// <summary>
@@ -149,8 +145,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter);
             if (this.CallBase == true)
                 return base.BeginMap(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, Sink>(this);
+            return this.InstanceBehavior.Result<SWriterSink, Sink>(this);
         }
         
         /// <summary>
@@ -163,8 +158,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter, value);
             if (this.CallBase == true)
                 return base.BeginObject(emitter, value);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, bool>(this);
+            return this.InstanceBehavior.Result<SWriterSink, bool>(this);
         }
         
         /// <summary>
@@ -177,8 +171,7 @@ namespace CymeDex.Yaml.Moles
                 return stub.Invoke(emitter);
             if (this.CallBase == true)
                 return base.BeginSeq(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, Sink>(this);
+            return this.InstanceBehavior.Result<SWriterSink, Sink>(this);
         }
         
         /// <summary>
@@ -191,8 +184,7 @@ namespace CymeDex.Yaml.Moles
             MolesDelegates.Func<Emitter, object> stub = this.EndCollectionEmitter;
             if (stub != null)
                 return stub.Invoke(emitter);
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            return behavior.Result<SWriterSink, object>(this);
+            return this.InstanceBehavior.Result<SWriterSink, object>(this);
         }
         
         /// <summary>
@@ -208,8 +200,7 @@ namespace CymeDex.Yaml.Moles
                 stub.Invoke(emitter, value);
                 return;
             }
-            IBehavior behavior = ((IBehaved)this).InstanceBehavior;
-            behavior.VoidResult<SWriterSink>(this);
+            this.InstanceBehavior.VoidResult<SWriterSink>(this);
         }
         
         /// <summary>

@@ -78,10 +78,8 @@ namespace CymeDex.Yaml.Moles
                 if ((this.CallBase == true)) {
                     return base.CanCreateSourceCode;
                 }
-                IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-                // The cast to IBehaved reads the same InstanceBehavior property as above,
-                // including the fallback to the current behavior.
-                return b.Result<SYamlLanguageContext, bool>(this);
+                // InstanceBehavior includes the fallback to the current behavior.
+                return this.InstanceBehavior.Result<SYamlLanguageContext, bool>(this);
             }
         }
 
@@ -115,8 +113,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CompileSourceCode(sourceUnit, options, errorSink);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.ScriptCode>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.ScriptCode>(this);
         }
 
         #endregion
@@ -144,8 +141,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateBinaryOperationBinder(operation);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.BinaryOperationBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.BinaryOperationBinder>(this);
         }
 
         #endregion
@@ -174,8 +170,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateCallBinder(name, ignoreCase, callInfo);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.InvokeMemberBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.InvokeMemberBinder>(this);
         }
 
         #endregion
@@ -202,8 +197,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateConvertBinder(toType, explicitCast);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.ConvertBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.ConvertBinder>(this);
         }
 
         #endregion
@@ -227,8 +221,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateCreateBinder(callInfo);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.CreateInstanceBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.CreateInstanceBinder>(this);
         }
 
         #endregion
@@ -252,8 +245,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateDeleteMemberBinder(name, ignoreCase);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.DeleteMemberBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.DeleteMemberBinder>(this);
         }
 
         #endregion
@@ -277,8 +269,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateGetMemberBinder(name, ignoreCase);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.GetMemberBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.GetMemberBinder>(this);
         }
 
         #endregion
@@ -301,8 +292,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateInvokeBinder(callInfo);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.InvokeBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.InvokeBinder>(this);
         }
 
         #endregion
@@ -330,8 +320,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateScopeExtension(scope);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.Runtime.ScopeExtension>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.Runtime.ScopeExtension>(this);
         }
 
         #endregion
@@ -355,8 +344,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateSetMemberBinder(name, ignoreCase);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.SetMemberBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.SetMemberBinder>(this);
         }
 
         #endregion
@@ -384,8 +372,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.CreateUnaryOperationBinder(operation);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Dynamic.UnaryOperationBinder>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Dynamic.UnaryOperationBinder>(this);
         }
 
         #endregion
@@ -412,8 +399,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.ExecuteProgram(program);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, int>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, int>(this);
         }
 
         #endregion
@@ -440,8 +426,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.FormatException(exception);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, string>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, string>(this);
         }
 
         #endregion
@@ -469,8 +454,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.FormatObject(operations, obj);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, string>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, string>(this);
         }
 
         #endregion
@@ -499,8 +483,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GenerateSourceCode(codeDom, path, kind);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.SourceUnit>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.SourceUnit>(this);
         }
 
         #endregion
@@ -527,8 +510,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetCallSignatures(obj);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Collections.Generic.IList<string>>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Collections.Generic.IList<string>>(this);
         }
 
         #endregion
@@ -555,8 +537,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetCompilerErrorSink();
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.ErrorSink>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.ErrorSink>(this);
         }
 
         #endregion
@@ -583,8 +564,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetCompilerOptions();
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.CompilerOptions>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.CompilerOptions>(this);
         }
 
         #endregion
@@ -611,8 +591,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetCompilerOptions(scope);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.CompilerOptions>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.CompilerOptions>(this);
         }
 
         #endregion
@@ -638,8 +617,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetDocumentation(obj);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, string>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, string>(this);
         }
 
         #endregion
@@ -675,7 +653,7 @@ namespace CymeDex.Yaml.Moles
                 base.GetExceptionMessage(exception, out message, out errorTypeName);
                 return;
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
+            IBehavior b = this.InstanceBehavior;
             // Both out values are taken from the behavior before VoidResult. This assigns them
             // even if VoidResult then throws or does nothing, which C# requires for out
             // parameters.
@@ -708,8 +686,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetMemberNames(obj);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Collections.Generic.IList<string>>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Collections.Generic.IList<string>>(this);
         }
 
         #endregion
@@ -735,8 +712,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetScope(path);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.Runtime.Scope>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.Runtime.Scope>(this);
         }
 
         #endregion
@@ -762,8 +738,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetSearchPaths();
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, System.Collections.Generic.ICollection<string>>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, System.Collections.Generic.ICollection<string>>(this);
         }
 
         #endregion
@@ -803,8 +778,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetService<TService>(args);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, TService>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, TService>(this);
         }
 
         #endregion
@@ -833,8 +807,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.GetSourceReader(stream, defaultEncoding, path);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.SourceCodeReader>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.SourceCodeReader>(this);
         }
 
         #endregion
@@ -865,8 +838,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.IsCallable(obj);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, bool>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, bool>(this);
         }
 
         #endregion
@@ -893,8 +865,7 @@ namespace CymeDex.Yaml.Moles
                 if ((this.CallBase == true)) {
                     return base.LanguageGuid;
                 }
-                IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-                return b.Result<SYamlLanguageContext, System.Guid>(this);
+                return this.InstanceBehavior.Result<SYamlLanguageContext, System.Guid>(this);
             }
         }
 
@@ -922,8 +893,7 @@ namespace CymeDex.Yaml.Moles
                 if ((this.CallBase == true)) {
                     return base.LanguageVersion;
                 }
-                IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-                return b.Result<SYamlLanguageContext, System.Version>(this);
+                return this.InstanceBehavior.Result<SYamlLanguageContext, System.Version>(this);
             }
         }
 
@@ -952,8 +922,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.LoadCompiledCode(method, path, customData);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, Microsoft.Scripting.ScriptCode>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.ScriptCode>(this);
         }
 
         #endregion
@@ -981,8 +950,7 @@ namespace CymeDex.Yaml.Moles
                 if ((this.CallBase == true)) {
                     return base.Options;
                 }
-                IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-                return b.Result<SYamlLanguageContext, Microsoft.Scripting.LanguageOptions>(this);
+                return this.InstanceBehavior.Result<SYamlLanguageContext, Microsoft.Scripting.LanguageOptions>(this);
             }
         }
 
@@ -1018,8 +986,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.ScopeGetVariable<T>(scope, name);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, T>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, T>(this);
         }
 
         #endregion
@@ -1048,8 +1015,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.ScopeGetVariable(scope, name);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            return b.Result<SYamlLanguageContext, object>(this);
+            return this.InstanceBehavior.Result<SYamlLanguageContext, object>(this);
         }
 
         #endregion
@@ -1080,10 +1046,9 @@ namespace CymeDex.Yaml.Moles
                 base.ScopeSetVariable(scope, name, value);
                 return;
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
             // With no delegate and CallBase false, the write is handed to the behavior and the
             // value is not stored by the base class.
-            b.VoidResult<SYamlLanguageContext>(this);
+            this.InstanceBehavior.VoidResult<SYamlLanguageContext>(this);
         }
 
         #endregion
@@ -1112,7 +1077,7 @@ namespace CymeDex.Yaml.Moles
             if ((this.CallBase == true)) {
                 return base.ScopeTryGetVariable(scope, name, out value);
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
+            IBehavior b = this.InstanceBehavior;
             // value is assigned from the behavior before the bool result is asked for, so the out
             // parameter is set even when the behavior supplies no real lookup.
             b.ValueAtReturn<SYamlLanguageContext, object>(this, out value);
@@ -1147,8 +1112,7 @@ namespace CymeDex.Yaml.Moles
                 base.SetSearchPaths(paths);
                 return;
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            b.VoidResult<SYamlLanguageContext>(this);
+            this.InstanceBehavior.VoidResult<SYamlLanguageContext>(this);
         }
 
         #endregion
@@ -1180,8 +1144,7 @@ namespace CymeDex.Yaml.Moles
                 base.Shutdown();
                 return;
             }
-            IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-            b.VoidResult<SYamlLanguageContext>(this);
+            this.InstanceBehavior.VoidResult<SYamlLanguageContext>(this);
         }
 
         #endregion
@@ -1208,8 +1171,7 @@ namespace CymeDex.Yaml.Moles
                 if ((this.CallBase == true)) {
                     return base.VendorGuid;
                 }
-                IBehavior b = ((IBehaved)(this)).InstanceBehavior;
-                return b.Result<SYamlLanguageContext, System.Guid>(this);
+                return this.InstanceBehavior.Result<SYamlLanguageContext, System.Guid>(this);
             }
         }
 

@@ -64,8 +64,7 @@ namespace CymeDex.Yaml.Moles
                 base.Dispose(disposing);
                 return;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            behavior.VoidResult<SYamlParser>(this);
+            this.InstanceBehavior.VoidResult<SYamlParser>(this);
         }
 
         private void InitializeStub()
@@ -99,8 +98,7 @@ namespace CymeDex.Yaml.Moles
                 base.OnAnchor(anchor);
                 return;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            behavior.VoidResult<SYamlParser>(this);
+            this.InstanceBehavior.VoidResult<SYamlParser>(this);
         }
     }
 }

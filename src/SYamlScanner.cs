@@ -70,8 +70,7 @@ namespace CymeDex.Yaml.Moles
                 base.Dispose(disposing);
                 return;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            behavior.VoidResult<SYamlScanner>(this);
+            this.InstanceBehavior.VoidResult<SYamlScanner>(this);
         }
 
         private void InitializeStub()
@@ -106,8 +105,7 @@ namespace CymeDex.Yaml.Moles
                 base.OnLineStart();
                 return;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            behavior.VoidResult<SYamlScanner>(this);
+            this.InstanceBehavior.VoidResult<SYamlScanner>(this);
         }
 
         protected override CymeDex.Yaml.AbstractYamlScanner.ScanState PopState()
@@ -123,8 +121,7 @@ namespace CymeDex.Yaml.Moles
             }
             // Without a delegate or CallBase, the popped state comes from the instance behavior,
             // not from any state pushed earlier.
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            return behavior.Result<SYamlScanner, CymeDex.Yaml.AbstractYamlScanner.ScanState>(this);
+            return this.InstanceBehavior.Result<SYamlScanner, CymeDex.Yaml.AbstractYamlScanner.ScanState>(this);
         }
 
         protected override void PushState(CymeDex.Yaml.AbstractYamlScanner.ScanState state)
@@ -140,8 +137,7 @@ namespace CymeDex.Yaml.Moles
                 base.PushState(state);
                 return;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            behavior.VoidResult<SYamlScanner>(this);
+            this.InstanceBehavior.VoidResult<SYamlScanner>(this);
         }
 
         protected override int StateDepth
@@ -157,10 +153,9 @@ namespace CymeDex.Yaml.Moles
                 {
                     return base.StateDepth;
                 }
-                Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
                 // The depth reported here tracks PushState and PopState calls only if CallBase
                 // routes all three to the base.
-                return behavior.Result<SYamlScanner, int>(this);
+                return this.InstanceBehavior.Result<SYamlScanner, int>(this);
             }
         }
     }

@@ -94,10 +94,9 @@ namespace CymeDex.Yaml.Moles
             {
                 return base.Equals(obj);
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
             // With no delegate and CallBase false, equality comes from the instance behavior, not
             // from base.Equals.
-            return behavior.Result<SYamlSyntaxErrorException, bool>(this);
+            return this.InstanceBehavior.Result<SYamlSyntaxErrorException, bool>(this);
         }
 
         public override int GetHashCode()
@@ -111,8 +110,7 @@ namespace CymeDex.Yaml.Moles
             {
                 return base.GetHashCode();
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            return behavior.Result<SYamlSyntaxErrorException, int>(this);
+            return this.InstanceBehavior.Result<SYamlSyntaxErrorException, int>(this);
         }
 
         private void InitializeStub()
@@ -149,8 +147,7 @@ namespace CymeDex.Yaml.Moles
                 result = base.ToString();
                 return result;
             }
-            Microsoft.Moles.Framework.Behaviors.IBehavior behavior = ((Microsoft.Moles.Framework.Behaviors.IBehaved)(this)).InstanceBehavior;
-            result = behavior.Result<SYamlSyntaxErrorException, string>(this);
+            result = this.InstanceBehavior.Result<SYamlSyntaxErrorException, string>(this);
             return result;
         }
     }
