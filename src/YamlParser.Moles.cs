@@ -37,14 +37,12 @@ namespace CymeDex.Yaml.Moles {
             [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
                 // The runtime expects a delegate whose first parameter is the parser. The caller's
-                // delegate has no such parameter, so the lambda drops @this and forwards only the
+                // delegate has no such parameter, so UnCurry adds one and forwards only the
                 // arguments.
-                MolesDelegates.Func<YamlParser, Microsoft.Scripting.Severity, string, Microsoft.Scripting.SourceSpan, bool> molevalue;
-                molevalue = (YamlParser @this, Microsoft.Scripting.Severity severity, string message, Microsoft.Scripting.SourceSpan span) => value(severity, message, span);
                 // Passing this.@Instance scopes the detour to the bound object. NonPublic must
                 // match the real method's visibility, or the method is looked up under the wrong
                 // binding.
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, Microsoft.Scripting.Severity, string, Microsoft.Scripting.SourceSpan, bool>(), typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
                             typeof(Microsoft.Scripting.Severity),
                             typeof(string),
                             typeof(Microsoft.Scripting.SourceSpan)});
@@ -58,9 +56,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<string, bool> AddErrorString {
             [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, string, bool> molevalue;
-                molevalue = (YamlParser @this, string message) => value(message);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, bool>(), typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -72,9 +68,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<string, Microsoft.Scripting.SourceSpan, bool> AddErrorStringSourceSpan {
             [MoleMethodAttribute("AddError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, string, Microsoft.Scripting.SourceSpan, bool> molevalue;
-                molevalue = (YamlParser @this, string message, Microsoft.Scripting.SourceSpan span) => value(message, span);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, Microsoft.Scripting.SourceSpan, bool>(), typeof(YamlParser), this.@Instance, "AddError", new System.Type[] {
                             typeof(string),
                             typeof(Microsoft.Scripting.SourceSpan)});
             }
@@ -87,11 +81,9 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<string, string, string> AddShortcutToCacheStringString {
             [MoleMethodAttribute("AddShortcutToCache", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, string, string, string> molevalue;
-                // The parameter names only label the forwarded values; the runtime matches by
-                // position and by the type array below.
-                molevalue = (YamlParser @this, string handle, string prefix) => value(handle, prefix);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "AddShortcutToCache", new System.Type[] {
+                // The runtime matches the handler's arguments by position and by the type array
+                // below.
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, string, string>(), typeof(YamlParser), this.@Instance, "AddShortcutToCache", new System.Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -150,8 +142,8 @@ namespace CymeDex.Yaml.Moles {
         }
         
         /// <summary>
-        /// Parameterless methods need no wrapper lambda. UnCurry adapts the caller's Action into
-        /// one that also takes the parser, which is the shape the runtime requires.
+        /// UnCurry adapts the caller's Action into one that also takes the parser, which is the
+        /// shape the runtime requires.
         /// </summary>
         public MolesDelegates.Action ConsumeOutdent {
             [MoleMethodAttribute("ConsumeOutdent", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
@@ -205,9 +197,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<bool> DisposeBoolean {
             [MoleMethodAttribute("Dispose", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, bool> molevalue;
-                molevalue = (YamlParser @this, bool disposing) => value(disposing);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "Dispose", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, bool>(), typeof(YamlParser), this.@Instance, "Dispose", new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -236,9 +226,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<Microsoft.Scripting.ErrorSink> ErrorSinkSetErrorSink {
             [MoleMethodAttribute("set_ErrorSink", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, Microsoft.Scripting.ErrorSink> molevalue;
-                molevalue = (YamlParser @this, Microsoft.Scripting.ErrorSink newSink) => value(newSink);
-                MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), this.@Instance, "set_ErrorSink", new System.Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlParser, Microsoft.Scripting.ErrorSink>(), typeof(YamlParser), this.@Instance, "set_ErrorSink", new System.Type[] {
                             typeof(Microsoft.Scripting.ErrorSink)});
             }
         }
@@ -260,9 +248,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<string, bool> InternalErrorString {
             [MoleMethodAttribute("InternalError", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, string, bool> molevalue;
-                molevalue = (YamlParser @this, string msg) => value(msg);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "InternalError", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, bool>(), typeof(YamlParser), this.@Instance, "InternalError", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -288,9 +274,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> IssueWarningString {
             [MoleMethodAttribute("IssueWarning", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string msg) => value(msg);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "IssueWarning", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "IssueWarning", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -302,9 +286,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<Token, bool> MatchRawTokenToken {
             [MoleMethodAttribute("MatchRawToken", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                molevalue = (YamlParser @this, Token expected) => value(expected);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "MatchRawToken", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, Token, bool>(), typeof(YamlParser), this.@Instance, "MatchRawToken", new System.Type[] {
                             typeof(Token)});
             }
         }
@@ -312,9 +294,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<Token, bool> MatchTokenToken {
             [MoleMethodAttribute("MatchToken", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                molevalue = (YamlParser @this, Token expected) => value(expected);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "MatchToken", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, Token, bool>(), typeof(YamlParser), this.@Instance, "MatchToken", new System.Type[] {
                             typeof(Token)});
             }
         }
@@ -351,9 +331,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> NormalizedNewLineSetString {
             [MoleMethodAttribute("set_NormalizedNewLine", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string newLine) => value(newLine);
-                MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), this.@Instance, "set_NormalizedNewLine", new System.Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "set_NormalizedNewLine", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -361,9 +339,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> OnAnchorString {
             [MoleMethodAttribute("OnAnchor", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string name) => value(name);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "OnAnchor", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "OnAnchor", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -371,9 +347,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> OnDirectiveString {
             [MoleMethodAttribute("OnDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string directiveText) => value(directiveText);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "OnDirective", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "OnDirective", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -386,15 +360,13 @@ namespace CymeDex.Yaml.Moles {
         }
         
         /// <summary>
-        /// Both arguments are strings, so their order in the lambda must follow the real method's
-        /// parameters. A swap would compile but pass the values the wrong way round.
+        /// Both arguments are strings, so the handler must take them in the real method's order. A
+        /// swap would compile but pass the values the wrong way round.
         /// </summary>
         public MolesDelegates.Action<string, string> OnTagDirectiveStringString {
             [MoleMethodAttribute("OnTagDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string, string> molevalue;
-                molevalue = (YamlParser @this, string handleDirective, string prefixDirective) => value(handleDirective, prefixDirective);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "OnTagDirective", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, string>(), typeof(YamlParser), this.@Instance, "OnTagDirective", new System.Type[] {
                             typeof(string),
                             typeof(string)});
             }
@@ -403,9 +375,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> OnYamlDirectiveString {
             [MoleMethodAttribute("OnYamlDirective", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string versionDirective) => value(versionDirective);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "OnYamlDirective", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "OnYamlDirective", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -723,9 +693,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<Token, bool> ParseFlowScalarToken {
             [MoleMethodAttribute("ParseFlowScalar", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, Token, bool> molevalue;
-                molevalue = (YamlParser @this, Token firstToken) => value(firstToken);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "ParseFlowScalar", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, Token, bool>(), typeof(YamlParser), this.@Instance, "ParseFlowScalar", new System.Type[] {
                             typeof(Token)});
             }
         }
@@ -880,9 +848,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<Sink> SetSinkSink {
             [MoleMethodAttribute("SetSink", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, Sink> molevalue;
-                molevalue = (YamlParser @this, Sink sink) => value(sink);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "SetSink", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, Sink>(), typeof(YamlParser), this.@Instance, "SetSink", new System.Type[] {
                             typeof(Sink)});
             }
         }
@@ -894,9 +860,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<Microsoft.Scripting.Hosting.ScriptSource> SetSourceScriptSource {
             [MoleMethodAttribute("SetSource", (MoleBindingFlags.Public | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, Microsoft.Scripting.Hosting.ScriptSource> molevalue;
-                molevalue = (YamlParser @this, Microsoft.Scripting.Hosting.ScriptSource source) => value(source);
-                MoleRuntime.SetMolePublicInstance(molevalue, typeof(YamlParser), this.@Instance, "SetSource", new System.Type[] {
+                MoleRuntime.SetMolePublicInstance(value.UnCurry<YamlParser, Microsoft.Scripting.Hosting.ScriptSource>(), typeof(YamlParser), this.@Instance, "SetSource", new System.Type[] {
                             typeof(Microsoft.Scripting.Hosting.ScriptSource)});
             }
         }
@@ -904,9 +868,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Func<string, string> ShortcutToTagString {
             [MoleMethodAttribute("ShortcutToTag", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Func<YamlParser, string, string> molevalue;
-                molevalue = (YamlParser @this, string shortcutName) => value(shortcutName);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "ShortcutToTag", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string, string>(), typeof(YamlParser), this.@Instance, "ShortcutToTag", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -946,9 +908,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> ValidateTagString {
             [MoleMethodAttribute("ValidateTag", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string tag) => value(tag);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "ValidateTag", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "ValidateTag", new System.Type[] {
                             typeof(string)});
             }
         }
@@ -971,9 +931,7 @@ namespace CymeDex.Yaml.Moles {
         public MolesDelegates.Action<string> YamlVersionSetString {
             [MoleMethodAttribute("set_YamlVersion", (MoleBindingFlags.NonPublic | MoleBindingFlags.Instance))]
             set {
-                MolesDelegates.Action<YamlParser, string> molevalue;
-                molevalue = (YamlParser @this, string versionDirective) => value(versionDirective);
-                MoleRuntime.SetMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "set_YamlVersion", new System.Type[] {
+                MoleRuntime.SetMoleNonPublicInstance(value.UnCurry<YamlParser, string>(), typeof(YamlParser), this.@Instance, "set_YamlVersion", new System.Type[] {
                             typeof(string)});
             }
         }

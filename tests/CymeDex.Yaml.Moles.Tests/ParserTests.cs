@@ -126,7 +126,7 @@ namespace CymeDex.Yaml.Tests {
     }
 
     [Fact]
-    public void AllInstancesParserMoleHoldsUntilSetToNull() {
+    public void ParserMolesHoldUntilSetToNull() {
       var anchors = new List<string>();
       MYamlParser.AllInstances.OnAnchorString = (parser, anchor) => anchors.Add(anchor);
       try {
@@ -135,7 +135,12 @@ namespace CymeDex.Yaml.Tests {
         MYamlParser.AllInstances.OnAnchorString = null;
       }
       Assert.Equal("x", Single("&b x"));
-      Assert.Equal(new[] { "a" }, anchors);
+      var moled = new YamlParser(new TaggedObjectSink());
+      var mole = new MYamlParser(moled) { OnAnchorString = anchor => anchors.Add(anchor) };
+      Parse(moled, "&c x");
+      mole.OnAnchorString = null;
+      Assert.Equal("x", Assert.Single(Parse(moled, "&d x")));
+      Assert.Equal(new[] { "a", "c" }, anchors);
     }
 
     [Fact]
