@@ -821,9 +821,7 @@ namespace CymeDex.Yaml.Moles {
             // parameter type.
             System.Type[] argTypes = new System.Type[1];
             argTypes[0] = typeof(T);
-            MolesDelegates.Action<YamlParser, T> molevalue;
-            molevalue = (YamlParser @this, T data) => mole(data);
-            MoleRuntime.SetGenericMoleNonPublicInstance(molevalue, typeof(YamlParser), this.@Instance, "ScalarAppend", argTypes, new System.Type[] {
+            MoleRuntime.SetGenericMoleNonPublicInstance(mole.UnCurry<YamlParser, T>(), typeof(YamlParser), this.@Instance, "ScalarAppend", argTypes, new System.Type[] {
                         typeof(T)});
         }
         
